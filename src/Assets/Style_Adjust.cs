@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+// Assets/Style_Adjust
+public partial class Style_Adjust : MonoBehaviour
+{
+	public bool Default_Style_On = true;
+
+	// Use this for initialization before start
+	void Awake()
+	{
+		Canvas = GameObject.Find("Canvas");
+	}
+
+	void Start()
+	{
+
+	}
+
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class Gem_Spawner_Trigger : MonoBehaviour {
+
+	[ HideInInspector ] public bool Triggered;
+
+	void Start () 
+	{
+		Triggered = false;
+	}
+	
+	void Update () 
+	{
+	}
+	public void OnTriggerEnter2D(Collider2D other) 
+	{
+		if (other.tag == "Player")
+		{
+			Triggered = true;
+		}
+	}
+}
