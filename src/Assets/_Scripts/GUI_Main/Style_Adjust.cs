@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using VDrift;
 
 public partial class Style_Adjust : MonoBehaviour {
 

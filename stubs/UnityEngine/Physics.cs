@@ -1,0 +1,172 @@
+// A stand-in for Unity's 2D physics, kept plain: bodies move by their velocity (no gravity, no push-back),
+// every collider is a box, and overlaps that start or stop send the trigger and collision messages.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public enum ForceMode2D { Force = 0, Impulse = 1 }
+
+    public class Rigidbody2D : Component
+    {
+        public Vector2 velocity { get; set; }
+        public bool isKinematic { get; set; }
+        public float mass { get; set; } = 1f;
+
+        public Vector2 position
+        {
+            get { return transform.position; }
+            set { transform.position = new Vector3(value.x, value.y, transform.position.z); }
+        }
+
+        internal Vector2 Force, Impulse;
+
+        // As in Unity, the force acts at the next physics step.
+        public void AddForce(Vector2 force, ForceMode2D mode = ForceMode2D.Force)
+        {
+            if (mode == ForceMode2D.Force) Force = Force + force; else Impulse = Impulse + force;
+        }
+    }
+
+    public class Collider2D : Behaviour
+    {
+        public bool isTrigger { get; set; }
+        public Vector2 offset { get; set; }
+        internal virtual Vector2 Box_Size { get { return new Vector2(1, 1); } }
+
+        public Rigidbody2D attachedRigidbody
+        {
+            get
+            {
+                for (Transform t = transform; t != null; t = t.parent)
+                    if (t.GetComponent<Rigidbody2D>() != null) return t.GetComponent<Rigidbody2D>();
+                return null;
+            }
+        }
+
+        internal Vector2 Center { get { return (Vector2)transform.position + offset; } }
+
+        internal bool Touches(Vector2 center, Vector2 size)
+        {
+            Vector2 mine = Box_Size;
+            return Math.Abs(Center.x - center.x) < (mine.x + size.x) / 2 && Math.Abs(Center.y - center.y) < (mine.y + size.y) / 2;
+        }
+    }
+
+    public class BoxCollider2D : Collider2D
+    {
+        public Vector2 size { get; set; } = new Vector2(1, 1);
+        internal override Vector2 Box_Size { get { return size; } }
+    }
+
+    // Taken as a 1 by 1 box.
+    public class PolygonCollider2D : Collider2D { }
+
+    public class Collision2D
+    {
+        public GameObject gameObject { get; internal set; }
+        public Collider2D collider { get; internal set; }
+    }
+
+    public static class Physics2D
+    {
+        internal static readonly HashSet<(Collider2D, Collider2D)> Touching = new HashSet<(Collider2D, Collider2D)>();
+
+        static List<T> All<T>() where T : Component
+        {
+            var found = new List<T>();
+            foreach (GameObject root in Engine.Roots.ToArray()) Collect(root, found);
+            return found;
+        }
+
+        static void Collect<T>(GameObject go, List<T> found) where T : Component
+        {
+            if (!go.activeInHierarchy || go.Destroyed) return;
+            foreach (Component c in go.Components)
+                if (c is T t && !(c is Behaviour b && !b.enabled)) found.Add(t);
+            foreach (Transform child in go.transform.Children) Collect(child.gameObject, found);
+        }
+
+        internal static void Simulate(float seconds)
+        {
+            foreach (Rigidbody2D body in All<Rigidbody2D>())
+            {
+                body.velocity = body.velocity + (body.Force * seconds + body.Impulse) * (1 / body.mass);
+                body.Force = body.Impulse = new Vector2(0, 0);
+                body.position = body.position + body.velocity * seconds;
+            }
+
+            List<Collider2D> colliders = All<Collider2D>();
+            var now = new HashSet<(Collider2D, Collider2D)>();
+            var started = new List<(Collider2D, Collider2D)>();
+            for (int i = 0; i < colliders.Count; i++)
+                for (int j = i + 1; j < colliders.Count; j++)
+                {
+                    Collider2D a = colliders[i], b = colliders[j];
+                    Rigidbody2D body_a = a.attachedRigidbody, body_b = b.attachedRigidbody;
+                    if ((body_a == null && body_b == null) || body_a == body_b) continue;
+                    if (!a.Touches(b.Center, b.Box_Size)) continue;
+                    now.Add((a, b));
+                    if (!Touching.Contains((a, b))) started.Add((a, b));
+                }
+            var stopped = new List<(Collider2D, Collider2D)>();
+            foreach (var pair in Touching) if (!now.Contains(pair)) stopped.Add(pair);
+            Touching.Clear();
+            Touching.UnionWith(now);
+
+            foreach (var (a, b) in started)
+            {
+                if (a.isTrigger || b.isTrigger)
+                {
+                    Engine.Send_To(a.gameObject, "OnTriggerEnter2D", b);
+                    Engine.Send_To(b.gameObject, "OnTriggerEnter2D", a);
+                }
+                else
+                {
+                    Engine.Send_To(a.gameObject, "OnCollisionEnter2D", new Collision2D { gameObject = b.gameObject, collider = b });
+                    Engine.Send_To(b.gameObject, "OnCollisionEnter2D", new Collision2D { gameObject = a.gameObject, collider = a });
+                }
+            }
+            foreach (var (a, b) in stopped)
+            {
+                if (a.Destroyed || b.Destroyed || !(a.isTrigger || b.isTrigger)) continue;
+                Engine.Send_To(a.gameObject, "OnTriggerExit2D", b);
+                Engine.Send_To(b.gameObject, "OnTriggerExit2D", a);
+            }
+        }
+
+        public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask)
+        {
+            return All<Collider2D>().FindAll(c => (layerMask & (1 << c.gameObject.layer)) != 0 && c.Touches(point, size)).ToArray();
+        }
+
+        public static Collider2D[] OverlapCircleAll(Vector2 point, float radius, int layerMask)
+        {
+            return All<Collider2D>().FindAll(c =>
+            {
+                if ((layerMask & (1 << c.gameObject.layer)) == 0) return false;
+                Vector2 half = c.Box_Size * 0.5f, center = c.Center;
+                float dx = Math.Max(Math.Abs(point.x - center.x) - half.x, 0), dy = Math.Max(Math.Abs(point.y - center.y) - half.y, 0);
+                return dx * dx + dy * dy < radius * radius;
+            }).ToArray();
+        }
+    }
+
+    // Unity's 3D character-controller types, for Camera_Collision only; nothing sends their message in this 2D game.
+    public class Collider : Component
+    {
+        public Rigidbody attachedRigidbody { get; }
+    }
+
+    public class Rigidbody : Component
+    {
+        public bool isKinematic { get; set; }
+        public Vector3 velocity { get; set; }
+    }
+
+    public class ControllerColliderHit
+    {
+        public Collider collider { get; }
+        public Vector3 moveDirection { get; }
+    }
+}
