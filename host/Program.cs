@@ -75,7 +75,7 @@ public static class Program
             else if (member is PropertyInfo p && p.GetIndexParameters().Length == 0 && p.CanRead) value = p.GetValue(shown);
             else continue;
             string text = Simple(value, member is FieldInfo fi ? fi.FieldType : ((PropertyInfo)member).PropertyType);
-            if (text != null) Console.WriteLine("    " + member.Name + " = " + text);
+            if (text != null && member.Name != "name" && member.Name != "tag") Console.WriteLine("    " + member.Name + " = " + text);
         }
     }
 

@@ -972,4 +972,2490 @@ public partial class Canvas_Style_Adjust : MonoBehaviour
 	public RuntimeAnimatorController							SNES_Rabbit_Portrait;
 	public RuntimeAnimatorController							TG16_Rabbit_Portrait;
 	public RuntimeAnimatorController							VB_Rabbit_Portrait;
+
+	void Update ()
+	{
+		if (!Default_Style_On && !GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = true;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = Default_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = Default_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = Default_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = Default_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = Default_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = Default_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = Default_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = Default_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = Default_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = Default_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = Default_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = Default_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = Default_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = Default_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = Default_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = Default_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = Default_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = Default_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = Default_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = Default_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = Default_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = Default_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = Default_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = Default_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = Default_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = Default_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = Default_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = Default_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = Default_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = Default_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = Default_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = Default_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = Default_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = Default_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = Default_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = Default_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = Default_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = Default_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = Default_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = Default_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = Default_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = Default_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = Default_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = Default_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = Default_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = Default_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = Default_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = Default_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = Default_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = Default_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = Default_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = Default_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = Default_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = Default_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = Default_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = Default_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = Default_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = Default_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = Default_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = Default_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = Default_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = Default_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = Default_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = Default_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = Default_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = Default_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = Default_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = Default_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = Default_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = Default_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = Default_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = Default_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = Default_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = Default_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = Default_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = Default_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = Default_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = Default_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = Default_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = Default_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = Default_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = Default_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = Default_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = Default_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = Default_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = Default_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = Default_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = Default_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = Default_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = Default_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = Default_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = Default_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = Default_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = Default_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = Default_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = Default_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = Default_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = Default_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = Default_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = Default_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = Default_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = Default_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = Default_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = Default_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = Default_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = Default_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = Default_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = Default_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = Default_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = Default_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = Default_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = Default_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = Default_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = Default_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = Default_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = Default_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = Default_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = Default_HUD_9;
+		}
+
+		if (!A2600_Style_On && GetComponent<Menu_System> ().Style_A2600_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = true;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = A2600_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = A2600_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = A2600_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = A2600_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = A2600_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = A2600_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = A2600_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = A2600_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = A2600_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = A2600_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = A2600_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = A2600_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = A2600_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = A2600_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = A2600_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = A2600_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = A2600_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = A2600_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = A2600_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = A2600_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = A2600_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = A2600_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = A2600_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = A2600_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = A2600_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = A2600_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = A2600_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = A2600_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = A2600_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = A2600_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = A2600_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = A2600_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = A2600_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = A2600_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = A2600_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = A2600_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = A2600_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = A2600_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = A2600_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = A2600_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = A2600_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = A2600_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = A2600_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = A2600_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = A2600_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = A2600_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = A2600_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = A2600_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = A2600_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = A2600_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = A2600_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = A2600_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = A2600_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = A2600_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = A2600_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = A2600_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = A2600_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = A2600_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = A2600_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = A2600_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = A2600_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = A2600_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = A2600_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = A2600_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = A2600_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = A2600_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = A2600_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = A2600_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = A2600_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = A2600_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = A2600_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = A2600_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = A2600_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = A2600_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = A2600_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = A2600_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = A2600_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = A2600_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = A2600_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = A2600_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = A2600_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = A2600_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = A2600_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = A2600_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = A2600_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = A2600_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = A2600_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = A2600_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = A2600_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = A2600_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = A2600_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = A2600_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = A2600_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = A2600_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = A2600_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = A2600_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = A2600_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = A2600_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = A2600_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = A2600_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = A2600_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = A2600_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = A2600_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = A2600_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = A2600_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = A2600_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = A2600_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = A2600_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = A2600_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = A2600_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = A2600_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = A2600_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = A2600_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = A2600_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = A2600_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = A2600_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = A2600_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = A2600_HUD_9;
+		}
+
+		if (!CVIS_Style_On && GetComponent<Menu_System> ().Style_CVIS_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = true;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = CVIS_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = CVIS_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = CVIS_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = CVIS_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = CVIS_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = CVIS_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = CVIS_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = CVIS_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = CVIS_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = CVIS_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = CVIS_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = CVIS_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = CVIS_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = CVIS_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = CVIS_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = CVIS_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = CVIS_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = CVIS_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = CVIS_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = CVIS_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = CVIS_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = CVIS_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = CVIS_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = CVIS_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = CVIS_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = CVIS_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = CVIS_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = CVIS_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = CVIS_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = CVIS_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = CVIS_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = CVIS_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = CVIS_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = CVIS_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = CVIS_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = CVIS_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = CVIS_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = CVIS_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = CVIS_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = CVIS_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = CVIS_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = CVIS_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = CVIS_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = CVIS_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = CVIS_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = CVIS_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = CVIS_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = CVIS_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = CVIS_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = CVIS_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = CVIS_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = CVIS_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = CVIS_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = CVIS_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = CVIS_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = CVIS_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = CVIS_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = CVIS_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = CVIS_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = CVIS_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = CVIS_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = CVIS_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = CVIS_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = CVIS_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = CVIS_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = CVIS_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = CVIS_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = CVIS_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = CVIS_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = CVIS_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = CVIS_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = CVIS_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = CVIS_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = CVIS_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = CVIS_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = CVIS_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = CVIS_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = CVIS_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = CVIS_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = CVIS_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = CVIS_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = CVIS_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = CVIS_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = CVIS_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = CVIS_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = CVIS_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = CVIS_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = CVIS_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = CVIS_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = CVIS_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = CVIS_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = CVIS_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = CVIS_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = CVIS_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = CVIS_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = CVIS_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = CVIS_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = CVIS_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = CVIS_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = CVIS_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = CVIS_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = CVIS_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = CVIS_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = CVIS_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = CVIS_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = CVIS_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = CVIS_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = CVIS_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = CVIS_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = CVIS_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = CVIS_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = CVIS_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = CVIS_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = CVIS_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = CVIS_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = CVIS_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = CVIS_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = CVIS_HUD_9;
+		}
+
+		if (!GB_Style_On && GetComponent<Menu_System> ().Style_GB_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = true;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = GB_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = GB_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = GB_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = GB_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = GB_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = GB_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = GB_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = GB_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = GB_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = GB_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = GB_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = GB_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = GB_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = GB_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = GB_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = GB_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = GB_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = GB_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = GB_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = GB_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = GB_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = GB_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = GB_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = GB_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = GB_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = GB_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = GB_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = GB_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = GB_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = GB_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = GB_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = GB_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = GB_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = GB_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = GB_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = GB_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = GB_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = GB_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = GB_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = GB_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = GB_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = GB_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = GB_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = GB_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = GB_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = GB_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = GB_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = GB_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = GB_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = GB_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = GB_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = GB_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = GB_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = GB_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = GB_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = GB_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = GB_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = GB_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = GB_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = GB_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = GB_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = GB_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = GB_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = GB_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = GB_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = GB_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = GB_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = GB_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = GB_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = GB_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = GB_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = GB_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = GB_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = GB_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = GB_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = GB_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = GB_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = GB_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = GB_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = GB_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = GB_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = GB_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = GB_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = GB_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = GB_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = GB_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = GB_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = GB_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = GB_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = GB_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = GB_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = GB_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = GB_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = GB_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = GB_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = GB_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = GB_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = GB_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = GB_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = GB_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = GB_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = GB_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = GB_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = GB_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = GB_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = GB_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = GB_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = GB_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = GB_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = GB_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = GB_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = GB_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = GB_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = GB_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = GB_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = GB_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = GB_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = GB_HUD_9;
+		}
+
+		if (!GBC_Style_On && GetComponent<Menu_System> ().Style_GBC_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = true;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = GBC_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = GBC_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = GBC_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = GBC_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = GBC_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = GBC_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = GBC_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = GBC_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = GBC_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = GBC_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = GBC_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = GBC_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = GBC_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = GBC_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = GBC_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = GBC_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = GBC_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = GBC_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = GBC_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = GBC_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = GBC_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = GBC_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = GBC_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = GBC_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = GBC_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = GBC_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = GBC_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = GBC_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = GBC_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = GBC_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = GBC_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = GBC_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = GBC_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = GBC_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = GBC_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = GBC_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = GBC_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = GBC_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = GBC_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = GBC_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = GBC_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = GBC_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = GBC_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = GBC_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = GBC_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = GBC_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = GBC_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = GBC_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = GBC_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = GBC_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = GBC_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = GBC_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = GBC_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = GBC_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = GBC_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = GBC_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = GBC_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = GBC_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = GBC_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = GBC_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = GBC_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = GBC_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = GBC_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = GBC_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = GBC_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = GBC_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = GBC_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = GBC_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = GBC_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = GBC_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = GBC_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = GBC_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = GBC_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = GBC_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = GBC_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = GBC_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = GBC_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = GBC_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = GBC_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = GBC_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = GBC_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = GBC_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = GBC_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = GBC_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = GBC_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = GBC_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = GBC_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = GBC_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = GBC_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = GBC_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = GBC_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = GBC_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = GBC_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = GBC_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = GBC_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = GBC_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = GBC_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = GBC_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = GBC_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = GBC_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = GBC_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = GBC_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = GBC_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = GBC_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = GBC_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = GBC_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = GBC_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = GBC_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = GBC_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = GBC_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = GBC_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = GBC_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = GBC_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = GBC_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = GBC_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = GBC_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = GBC_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = GBC_HUD_9;
+		}
+
+		if (!GEN_Style_On && GetComponent<Menu_System> ().Style_GEN_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = true;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = GEN_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = GEN_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = GEN_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = GEN_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = GEN_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = GEN_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = GEN_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = GEN_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = GEN_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = GEN_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = GEN_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = GEN_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = GEN_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = GEN_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = GEN_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = GEN_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = GEN_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = GEN_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = GEN_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = GEN_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = GEN_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = GEN_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = GEN_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = GEN_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = GEN_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = GEN_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = GEN_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = GEN_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = GEN_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = GEN_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = GEN_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = GEN_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = GEN_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = GEN_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = GEN_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = GEN_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = GEN_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = GEN_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = GEN_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = GEN_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = GEN_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = GEN_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = GEN_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = GEN_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = GEN_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = GEN_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = GEN_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = GEN_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = GEN_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = GEN_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = GEN_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = GEN_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = GEN_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = GEN_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = GEN_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = GEN_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = GEN_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = GEN_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = GEN_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = GEN_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = GEN_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = GEN_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = GEN_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = GEN_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = GEN_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = GEN_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = GEN_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = GEN_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = GEN_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = GEN_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = GEN_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = GEN_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = GEN_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = GEN_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = GEN_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = GEN_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = GEN_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = GEN_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = GEN_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = GEN_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = GEN_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = GEN_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = GEN_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = GEN_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = GEN_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = GEN_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = GEN_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = GEN_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = GEN_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = GEN_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = GEN_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = GEN_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = GEN_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = GEN_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = GEN_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = GEN_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = GEN_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = GEN_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = GEN_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = GEN_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = GEN_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = GEN_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = GEN_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = GEN_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = GEN_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = GEN_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = GEN_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = GEN_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = GEN_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = GEN_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = GEN_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = GEN_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = GEN_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = GEN_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = GEN_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = GEN_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = GEN_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = GEN_HUD_9;
+		}
+
+		if (!GG_Style_On && GetComponent<Menu_System> ().Style_GG_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = true;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = GG_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = GG_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = GG_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = GG_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = GG_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = GG_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = GG_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = GG_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = GG_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = GG_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = GG_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = GG_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = GG_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = GG_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = GG_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = GG_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = GG_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = GG_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = GG_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = GG_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = GG_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = GG_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = GG_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = GG_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = GG_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = GG_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = GG_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = GG_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = GG_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = GG_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = GG_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = GG_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = GG_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = GG_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = GG_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = GG_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = GG_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = GG_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = GG_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = GG_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = GG_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = GG_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = GG_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = GG_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = GG_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = GG_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = GG_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = GG_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = GG_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = GG_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = GG_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = GG_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = GG_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = GG_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = GG_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = GG_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = GG_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = GG_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = GG_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = GG_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = GG_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = GG_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = GG_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = GG_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = GG_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = GG_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = GG_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = GG_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = GG_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = GG_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = GG_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = GG_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = GG_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = GG_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = GG_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = GG_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = GG_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = GG_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = GG_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = GG_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = GG_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = GG_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = GG_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = GG_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = GG_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = GG_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = GG_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = GG_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = GG_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = GG_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = GG_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = GG_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = GG_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = GG_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = GG_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = GG_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = GG_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = GG_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = GG_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = GG_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = GG_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = GG_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = GG_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = GG_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = GG_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = GG_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = GG_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = GG_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = GG_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = GG_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = GG_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = GG_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = GG_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = GG_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = GG_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = GG_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = GG_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = GG_HUD_9;
+		}
+
+		if (!LNX_Style_On && GetComponent<Menu_System> ().Style_LNX_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = true;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = LNX_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = LNX_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = LNX_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = LNX_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = LNX_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = LNX_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = LNX_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = LNX_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = LNX_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = LNX_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = LNX_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = LNX_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = LNX_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = LNX_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = LNX_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = LNX_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = LNX_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = LNX_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = LNX_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = LNX_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = LNX_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = LNX_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = LNX_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = LNX_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = LNX_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = LNX_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = LNX_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = LNX_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = LNX_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = LNX_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = LNX_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = LNX_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = LNX_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = LNX_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = LNX_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = LNX_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = LNX_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = LNX_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = LNX_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = LNX_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = LNX_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = LNX_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = LNX_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = LNX_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = LNX_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = LNX_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = LNX_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = LNX_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = LNX_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = LNX_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = LNX_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = LNX_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = LNX_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = LNX_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = LNX_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = LNX_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = LNX_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = LNX_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = LNX_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = LNX_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = LNX_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = LNX_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = LNX_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = LNX_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = LNX_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = LNX_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = LNX_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = LNX_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = LNX_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = LNX_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = LNX_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = LNX_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = LNX_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = LNX_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = LNX_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = LNX_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = LNX_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = LNX_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = LNX_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = LNX_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = LNX_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = LNX_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = LNX_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = LNX_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = LNX_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = LNX_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = LNX_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = LNX_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = LNX_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = LNX_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = LNX_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = LNX_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = LNX_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = LNX_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = LNX_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = LNX_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = LNX_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = LNX_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = LNX_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = LNX_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = LNX_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = LNX_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = LNX_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = LNX_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = LNX_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = LNX_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = LNX_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = LNX_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = LNX_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = LNX_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = LNX_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = LNX_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = LNX_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = LNX_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = LNX_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = LNX_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = LNX_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = LNX_HUD_9;
+		}
+
+		if (!MS_Style_On && GetComponent<Menu_System> ().Style_MS_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = true;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = MS_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = MS_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = MS_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = MS_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = MS_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = MS_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = MS_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = MS_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = MS_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = MS_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = MS_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = MS_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = MS_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = MS_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = MS_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = MS_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = MS_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = MS_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = MS_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = MS_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = MS_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = MS_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = MS_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = MS_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = MS_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = MS_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = MS_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = MS_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = MS_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = MS_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = MS_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = MS_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = MS_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = MS_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = MS_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = MS_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = MS_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = MS_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = MS_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = MS_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = MS_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = MS_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = MS_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = MS_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = MS_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = MS_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = MS_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = MS_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = MS_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = MS_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = MS_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = MS_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = MS_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = MS_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = MS_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = MS_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = MS_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = MS_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = MS_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = MS_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = MS_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = MS_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = MS_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = MS_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = MS_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = MS_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = MS_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = MS_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = MS_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = MS_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = MS_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = MS_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = MS_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = MS_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = MS_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = MS_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = MS_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = MS_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = MS_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = MS_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = MS_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = MS_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = MS_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = MS_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = MS_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = MS_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = MS_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = MS_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = MS_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = MS_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = MS_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = MS_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = MS_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = MS_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = MS_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = MS_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = MS_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = MS_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = MS_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = MS_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = MS_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = MS_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = MS_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = MS_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = MS_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = MS_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = MS_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = MS_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = MS_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = MS_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = MS_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = MS_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = MS_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = MS_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = MS_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = MS_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = MS_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = MS_HUD_9;
+		}
+
+		if (!NES_Style_On && GetComponent<Menu_System> ().Style_NES_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = true;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = NES_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = NES_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = NES_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = NES_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = NES_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = NES_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = NES_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = NES_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = NES_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = NES_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = NES_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = NES_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = NES_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = NES_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = NES_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = NES_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = NES_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = NES_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = NES_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = NES_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = NES_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = NES_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = NES_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = NES_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = NES_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = NES_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = NES_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = NES_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = NES_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = NES_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = NES_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = NES_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = NES_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = NES_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = NES_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = NES_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = NES_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = NES_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = NES_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = NES_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = NES_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = NES_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = NES_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = NES_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = NES_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = NES_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = NES_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = NES_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = NES_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = NES_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = NES_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = NES_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = NES_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = NES_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = NES_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = NES_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = NES_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = NES_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = NES_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = NES_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = NES_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = NES_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = NES_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = NES_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = NES_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = NES_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = NES_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = NES_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = NES_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = NES_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = NES_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = NES_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = NES_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = NES_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = NES_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = NES_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = NES_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = NES_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = NES_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = NES_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = NES_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = NES_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = NES_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = NES_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = NES_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = NES_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = NES_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = NES_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = NES_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = NES_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = NES_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = NES_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = NES_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = NES_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = NES_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = NES_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = NES_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = NES_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = NES_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = NES_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = NES_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = NES_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = NES_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = NES_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = NES_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = NES_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = NES_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = NES_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = NES_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = NES_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = NES_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = NES_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = NES_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = NES_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = NES_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = NES_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = NES_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = NES_HUD_9;
+		}
+
+		if (!SNES_Style_On && GetComponent<Menu_System> ().Style_SNES_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = true;
+			TG16_Style_On = false;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = SNES_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = SNES_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = SNES_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = SNES_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = SNES_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = SNES_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = SNES_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = SNES_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = SNES_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = SNES_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = SNES_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = SNES_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = SNES_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = SNES_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = SNES_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = SNES_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = SNES_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = SNES_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = SNES_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = SNES_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = SNES_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = SNES_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = SNES_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = SNES_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = SNES_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = SNES_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = SNES_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = SNES_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = SNES_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = SNES_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = SNES_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = SNES_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = SNES_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = SNES_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = SNES_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = SNES_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = SNES_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = SNES_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = SNES_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = SNES_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = SNES_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = SNES_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = SNES_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = SNES_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = SNES_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = SNES_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = SNES_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = SNES_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = SNES_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = SNES_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = SNES_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = SNES_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = SNES_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = SNES_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = SNES_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = SNES_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = SNES_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = SNES_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = SNES_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = SNES_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = SNES_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = SNES_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = SNES_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = SNES_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = SNES_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = SNES_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = SNES_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = SNES_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = SNES_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = SNES_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = SNES_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = SNES_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = SNES_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = SNES_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = SNES_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = SNES_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = SNES_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = SNES_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = SNES_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = SNES_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = SNES_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = SNES_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = SNES_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = SNES_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = SNES_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = SNES_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = SNES_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = SNES_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = SNES_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = SNES_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = SNES_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = SNES_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = SNES_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = SNES_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = SNES_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = SNES_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = SNES_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = SNES_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = SNES_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = SNES_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = SNES_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = SNES_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = SNES_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = SNES_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = SNES_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = SNES_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = SNES_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = SNES_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = SNES_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = SNES_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = SNES_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = SNES_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = SNES_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = SNES_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = SNES_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = SNES_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = SNES_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = SNES_HUD_9;
+		}
+
+		if (!TG16_Style_On && GetComponent<Menu_System> ().Style_TG16_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = true;
+			VB_Style_On = false;
+
+			Blank_Screen.GetComponent<Image> ().sprite = TG16_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = TG16_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = TG16_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = TG16_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = TG16_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = TG16_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = TG16_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = TG16_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = TG16_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = TG16_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = TG16_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = TG16_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = TG16_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = TG16_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = TG16_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = TG16_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = TG16_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = TG16_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = TG16_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = TG16_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = TG16_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = TG16_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = TG16_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = TG16_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = TG16_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = TG16_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = TG16_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = TG16_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = TG16_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = TG16_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = TG16_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = TG16_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = TG16_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = TG16_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = TG16_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = TG16_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = TG16_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = TG16_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = TG16_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = TG16_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = TG16_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = TG16_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = TG16_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = TG16_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = TG16_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = TG16_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = TG16_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = TG16_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = TG16_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = TG16_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = TG16_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = TG16_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = TG16_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = TG16_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = TG16_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = TG16_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = TG16_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = TG16_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = TG16_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = TG16_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = TG16_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = TG16_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = TG16_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = TG16_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = TG16_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = TG16_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = TG16_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = TG16_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = TG16_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = TG16_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = TG16_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = TG16_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = TG16_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = TG16_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = TG16_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = TG16_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = TG16_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = TG16_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = TG16_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = TG16_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = TG16_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = TG16_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = TG16_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = TG16_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = TG16_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = TG16_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = TG16_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = TG16_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = TG16_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = TG16_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = TG16_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = TG16_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = TG16_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = TG16_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = TG16_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = TG16_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = TG16_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = TG16_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = TG16_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = TG16_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = TG16_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = TG16_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = TG16_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = TG16_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = TG16_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = TG16_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = TG16_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = TG16_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = TG16_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = TG16_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = TG16_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = TG16_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = TG16_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = TG16_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = TG16_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = TG16_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = TG16_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = TG16_HUD_9;
+		}
+
+		if (!VB_Style_On && GetComponent<Menu_System> ().Style_VB_On && GetComponent<Menu_System> ().Retro_Is_On)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;
+			GBC_Style_On = false;
+			GEN_Style_On = false;
+			GG_Style_On = false;
+			LNX_Style_On = false;
+			MS_Style_On = false;
+			NES_Style_On = false;
+			SNES_Style_On = false;
+			TG16_Style_On = false;
+			VB_Style_On = true;
+
+			Blank_Screen.GetComponent<Image> ().sprite = VB_Blank_Screen;
+
+			Twitter_Background.GetComponent<Image> ().sprite = VB_Twitter_Background;
+			Twitter_Handle.GetComponent<Image> ().sprite = VB_Twitter_Handle;
+
+			Title_Background.GetComponent<Image> ().sprite = VB_Blank_Screen;
+
+			Text_Title.GetComponent<Image> ().sprite = VB_Text_Title;
+
+			Text_Start_Game.GetComponent<Image> ().sprite = VB_Text_Start_Game;
+			Text_Retro_OnOff.GetComponent<Image> ().sprite = VB_Text_Retro_OnOff;
+			Text_Select_Style.GetComponent<Image> ().sprite = VB_Text_Select_Style;
+
+			Start_Game_Selection.GetComponent<Image> ().sprite = VB_Title_Selection;
+			Retro_OnOff_Selection.GetComponent<Image> ().sprite = VB_Title_Selection;
+			Select_Style_Selection.GetComponent<Image> ().sprite = VB_Title_Selection;
+
+			Text_Copyright.GetComponent<Image> ().sprite = VB_Text_Copyright;
+
+			Retro_OnOff_Checkmark_On.GetComponent<Image> ().sprite = VB_Retro_OnOff_Checkmark_On;
+			Retro_OnOff_Checkmark_Off.GetComponent<Image> ().sprite = VB_Retro_OnOff_Checkmark_Off;
+
+			Starfield_Animator.runtimeAnimatorController = VB_Starfield;
+
+			TV_New_Call.GetComponent<Image> ().sprite = VB_TV_New_Call;
+			TV_Portrait_Neon.GetComponent<Image> ().sprite = VB_TV_Portrait_Neon;
+
+			TV_Rabbit_Portrait_Talk = TV_Rabbit_Portrait_Animator.GetBool ("Talk");
+			TV_Rabbit_Portrait_Blink = TV_Rabbit_Portrait_Animator.GetBool ("Blink");
+			TV_Rabbit_Portrait_Animator.runtimeAnimatorController = VB_Rabbit_Portrait;
+			TV_Rabbit_Portrait_Animator.SetBool ("Talk", TV_Rabbit_Portrait_Talk);
+			TV_Rabbit_Portrait_Animator.SetBool ("Blink", TV_Rabbit_Portrait_Blink);
+
+			Intro_Neon_Running = Intro_Neon_Animator.GetBool ("Running");
+			Intro_Neon_Congrats = Intro_Neon_Animator.GetBool ("Congrats");
+			Intro_Neon_Animator.runtimeAnimatorController = VB_Intro_Neon;
+			Intro_Neon_Animator.SetBool ("Running", Intro_Neon_Running);
+			Intro_Neon_Animator.SetBool ("Congrats", Intro_Neon_Congrats);
+
+			Ending_Neon_Running = Ending_Neon_Animator.GetBool ("Running");
+			Ending_Neon_Jumping = Ending_Neon_Animator.GetBool ("Jumping");
+			Ending_Neon_Falling = Ending_Neon_Animator.GetBool ("Falling");
+			Ending_Neon_Congrats = Ending_Neon_Animator.GetBool ("Congrats");
+			Ending_Neon_Animator.runtimeAnimatorController = VB_Ending_Neon;
+			Ending_Neon_Animator.SetBool ("Running", Ending_Neon_Running);
+			Ending_Neon_Animator.SetBool ("Jumping", Ending_Neon_Jumping);
+			Ending_Neon_Animator.SetBool ("Falling", Ending_Neon_Falling);
+			Ending_Neon_Animator.SetBool ("Congrats", Ending_Neon_Congrats);
+
+			Neon_Ship.GetComponent<Image> ().sprite = VB_Neon_Ship;
+
+			Rabbit_Home.GetComponent<Image> ().sprite = VB_Rabbit_Home;
+
+			Tork.GetComponent<Image> ().sprite = VB_Tork;
+
+			Dialogue_Hello.GetComponent<Image> ().sprite = VB_Dialogue_Hello;
+			Dialogue_Tork.GetComponent<Image> ().sprite = VB_Dialogue_Tork;
+			Dialogue_Need.GetComponent<Image> ().sprite = VB_Dialogue_Need;
+			Dialogue_Help.GetComponent<Image> ().sprite = VB_Dialogue_Help;
+			Dialogue_Gems.GetComponent<Image> ().sprite = VB_Dialogue_Gems;
+			Dialogue_Carry.GetComponent<Image> ().sprite = VB_Dialogue_Carry;
+			Dialogue_Number.GetComponent<Image> ().sprite = VB_Dialogue_Number;
+			Dialogue_Yeah.GetComponent<Image> ().sprite = VB_Dialogue_Yeah;
+			Dialogue_Bite.GetComponent<Image> ().sprite = VB_Dialogue_Bite;
+			Dialogue_Gratitude.GetComponent<Image> ().sprite = VB_Dialogue_Gratitude;
+			Dialogue_Much.GetComponent<Image> ().sprite = VB_Dialogue_Much;
+			Dialogue_Suddenly.GetComponent<Image> ().sprite = VB_Dialogue_Suddenly;
+
+			Rabbit_Portrait_Talk = Rabbit_Portrait_Animator.GetBool ("Talk");
+			Rabbit_Portrait_Blink = Rabbit_Portrait_Animator.GetBool ("Blink");
+			Rabbit_Portrait_Animator.runtimeAnimatorController = VB_Rabbit_Portrait;
+			Rabbit_Portrait_Animator.SetBool ("Talk", Rabbit_Portrait_Talk);
+			Rabbit_Portrait_Animator.SetBool ("Blink", Rabbit_Portrait_Blink);
+
+			Level_1_Screen_Background.GetComponent<Image> ().sprite = VB_Blank_Screen;
+			Level_1_Text_Level.GetComponent<Image> ().sprite = VB_Text_Level;
+			Level_1_Text_1.GetComponent<Image> ().sprite = VB_Text_1;
+
+			Level_2_Screen_Background.GetComponent<Image> ().sprite = VB_Blank_Screen;
+			Level_2_Text_Level.GetComponent<Image> ().sprite = VB_Text_Level;
+			Level_2_Text_2.GetComponent<Image> ().sprite = VB_Text_2;
+
+			Level_3_Screen_Background.GetComponent<Image> ().sprite = VB_Blank_Screen;
+			Level_3_Text_Level.GetComponent<Image> ().sprite = VB_Text_Level;
+			Level_3_Text_3.GetComponent<Image> ().sprite = VB_Text_3;
+
+			Level_4_Screen_Background.GetComponent<Image> ().sprite = VB_Blank_Screen;
+			Level_4_Text_Level.GetComponent<Image> ().sprite = VB_Text_Level;
+			Level_4_Text_4.GetComponent<Image> ().sprite = VB_Text_4;
+
+			Dialogue_Done.GetComponent<Image> ().sprite = VB_Dialogue_Done;
+			Dialogue_Promise.GetComponent<Image> ().sprite = VB_Dialogue_Promise;
+			Dialogue_Eat.GetComponent<Image> ().sprite = VB_Dialogue_Eat;
+			Dialogue_There.GetComponent<Image> ().sprite = VB_Dialogue_There;
+			Dialogue_Saved.GetComponent<Image> ().sprite = VB_Dialogue_Saved;
+			Dialogue_Best.GetComponent<Image> ().sprite = VB_Dialogue_Best;
+			Dialogue_Place.GetComponent<Image> ().sprite = VB_Dialogue_Place;
+
+			End_Text_Portrait_Neon.GetComponent<Image> ().sprite = VB_End_Text_Portrait_Neon;
+
+			End_Rabbit_Portrait_Talk = End_Rabbit_Portrait_Animator.GetBool ("Talk");
+			End_Rabbit_Portrait_Blink = End_Rabbit_Portrait_Animator.GetBool ("Blink");
+			End_Rabbit_Portrait_Animator.runtimeAnimatorController = VB_Rabbit_Portrait;
+			End_Rabbit_Portrait_Animator.SetBool ("Talk", End_Rabbit_Portrait_Talk);
+			End_Rabbit_Portrait_Animator.SetBool ("Blink", End_Rabbit_Portrait_Blink);
+
+			Text_The_End.GetComponent<Image> ().sprite = VB_Text_The_End;
+
+			Congrats_Screen_Background.GetComponent<Image> ().sprite = VB_Blank_Screen;
+			Text_Congrats.GetComponent<Image> ().sprite = VB_Text_Congrats;
+
+			Game_Over_Screen_Background.GetComponent<Image> ().sprite = VB_Blank_Screen;
+			Text_Game_Over.GetComponent<Image> ().sprite = VB_Text_Game_Over;
+
+			HUD_Lives.GetComponent<Image> ().sprite = VB_HUD_Lives;
+			HUD_Lives_X.GetComponent<Image> ().sprite = VB_HUD_X;
+			Lives_Digit_1_0.GetComponent<Image> ().sprite = VB_HUD_0;
+			Lives_Digit_1_1.GetComponent<Image> ().sprite = VB_HUD_1;
+			Lives_Digit_1_2.GetComponent<Image> ().sprite = VB_HUD_2;
+			Lives_Digit_1_3.GetComponent<Image> ().sprite = VB_HUD_3;
+			Lives_Digit_1_4.GetComponent<Image> ().sprite = VB_HUD_4;
+			Lives_Digit_1_5.GetComponent<Image> ().sprite = VB_HUD_5;
+			Lives_Digit_1_6.GetComponent<Image> ().sprite = VB_HUD_6;
+			Lives_Digit_1_7.GetComponent<Image> ().sprite = VB_HUD_7;
+			Lives_Digit_1_8.GetComponent<Image> ().sprite = VB_HUD_8;
+			Lives_Digit_1_9.GetComponent<Image> ().sprite = VB_HUD_9;
+			Lives_Digit_2_0.GetComponent<Image> ().sprite = VB_HUD_0;
+			Lives_Digit_2_1.GetComponent<Image> ().sprite = VB_HUD_1;
+			Lives_Digit_2_2.GetComponent<Image> ().sprite = VB_HUD_2;
+			Lives_Digit_2_3.GetComponent<Image> ().sprite = VB_HUD_3;
+			Lives_Digit_2_4.GetComponent<Image> ().sprite = VB_HUD_4;
+			Lives_Digit_2_5.GetComponent<Image> ().sprite = VB_HUD_5;
+			Lives_Digit_2_6.GetComponent<Image> ().sprite = VB_HUD_6;
+			Lives_Digit_2_7.GetComponent<Image> ().sprite = VB_HUD_7;
+			Lives_Digit_2_8.GetComponent<Image> ().sprite = VB_HUD_8;
+			Lives_Digit_2_9.GetComponent<Image> ().sprite = VB_HUD_9;
+
+			Icon_1.GetComponent<Image> ().sprite = VB_Icon_Health_Full;
+			Icon_2.GetComponent<Image> ().sprite = VB_Icon_Health_Full;
+			Icon_3.GetComponent<Image> ().sprite = VB_Icon_Health_Full;
+			Icon_4.GetComponent<Image> ().sprite = VB_Icon_Health_Full;
+			Icon_5.GetComponent<Image> ().sprite = VB_Icon_Health_Full;
+			Icon_6.GetComponent<Image> ().sprite = VB_Icon_Health_Full;
+
+			Icon_1_Empty.GetComponent<Image> ().sprite = VB_Icon_Health_Empty;
+			Icon_2_Empty.GetComponent<Image> ().sprite = VB_Icon_Health_Empty;
+			Icon_3_Empty.GetComponent<Image> ().sprite = VB_Icon_Health_Empty;
+			Icon_4_Empty.GetComponent<Image> ().sprite = VB_Icon_Health_Empty;
+			Icon_5_Empty.GetComponent<Image> ().sprite = VB_Icon_Health_Empty;
+			Icon_6_Empty.GetComponent<Image> ().sprite = VB_Icon_Health_Empty;
+
+			HUD_Gems.GetComponent<Image> ().sprite = VB_Pickup_Gem_Large;
+			HUD_Gems_X.GetComponent<Image> ().sprite = VB_HUD_X;
+			Digit_1_0.GetComponent<Image> ().sprite = VB_HUD_0;
+			Digit_1_1.GetComponent<Image> ().sprite = VB_HUD_1;
+			Digit_1_2.GetComponent<Image> ().sprite = VB_HUD_2;
+			Digit_1_3.GetComponent<Image> ().sprite = VB_HUD_3;
+			Digit_1_4.GetComponent<Image> ().sprite = VB_HUD_4;
+			Digit_1_5.GetComponent<Image> ().sprite = VB_HUD_5;
+			Digit_1_6.GetComponent<Image> ().sprite = VB_HUD_6;
+			Digit_1_7.GetComponent<Image> ().sprite = VB_HUD_7;
+			Digit_1_8.GetComponent<Image> ().sprite = VB_HUD_8;
+			Digit_1_9.GetComponent<Image> ().sprite = VB_HUD_9;
+			Digit_2_0.GetComponent<Image> ().sprite = VB_HUD_0;
+			Digit_2_1.GetComponent<Image> ().sprite = VB_HUD_1;
+			Digit_2_2.GetComponent<Image> ().sprite = VB_HUD_2;
+			Digit_2_3.GetComponent<Image> ().sprite = VB_HUD_3;
+			Digit_2_4.GetComponent<Image> ().sprite = VB_HUD_4;
+			Digit_2_5.GetComponent<Image> ().sprite = VB_HUD_5;
+			Digit_2_6.GetComponent<Image> ().sprite = VB_HUD_6;
+			Digit_2_7.GetComponent<Image> ().sprite = VB_HUD_7;
+			Digit_2_8.GetComponent<Image> ().sprite = VB_HUD_8;
+			Digit_2_9.GetComponent<Image> ().sprite = VB_HUD_9;
+		}
+	}
 }

@@ -21,8 +21,9 @@ namespace UnityEngine
         internal static readonly List<Object> To_Destroy = new List<Object>();
         internal static readonly List<Invoke_Call> Invokes = new List<Invoke_Call>();
         internal static readonly Dictionary<string, GameObject> Prefabs = new Dictionary<string, GameObject>();
-        static readonly Dictionary<(Type, string), MethodInfo> Methods = new Dictionary<(Type, string), MethodInfo>();
+        static readonly Dictionary<(Type, string, int), MethodInfo> Methods = new Dictionary<(Type, string, int), MethodInfo>();
         static bool Loaded;
+        static readonly List<MonoBehaviour> Unstarted = new List<MonoBehaviour>();
 
         // Game time in seconds since the scene loaded.
         public static double Time { get; private set; }
@@ -33,12 +34,13 @@ namespace UnityEngine
         // Empties the scene, the prefabs, the input, the events and the clock, for a new scene.
         public static void Reset()
         {
-            Roots.Clear(); To_Destroy.Clear(); Invokes.Clear(); Prefabs.Clear(); Errors.Clear();
-            Physics2D.Touching.Clear();
+            Roots.Clear(); Unstarted.Clear(); To_Destroy.Clear(); Invokes.Clear(); Prefabs.Clear(); Errors.Clear();
+            Physics2D.Clear();
             CrossPlatformInputManager.Clear();
             UnityEngine.Analytics.Analytics.Events.Clear();
             Loaded = false;
             Time = 0;
+            UnityEngine.Time.timeScale = 1;
         }
 
         // A prefab that Resources.Load hands out by name; it leaves the scene.
@@ -46,6 +48,7 @@ namespace UnityEngine
         {
             prefab.transform.parent = null;
             Roots.Remove(prefab);
+            prefab.Asset = true;
             Prefabs[name] = prefab;
         }
 
@@ -84,12 +87,17 @@ namespace UnityEngine
                 Loaded = true;
                 foreach (MonoBehaviour b in Behaviours()) Awake(b);
             }
+            // As in Unity, a time scale of 0 stops the physics steps and the clock; Update still runs.
+            float scaled = seconds * UnityEngine.Time.timeScale;
             Start_New();
-            foreach (MonoBehaviour b in Behaviours()) if (Runs(b)) Send(b, "FixedUpdate");
-            Physics2D.Simulate(seconds);
+            if (scaled > 0)
+            {
+                foreach (MonoBehaviour b in Behaviours()) if (Runs(b)) Send(b, "FixedUpdate");
+                Physics2D.Simulate(scaled);
+            }
             Start_New();
             foreach (MonoBehaviour b in Behaviours()) if (Runs(b)) Send(b, "Update");
-            Time += seconds;
+            Time += scaled;
             Run_Invokes();
             Destroy_Marked();
             CrossPlatformInputManager.Clear_Button_Downs();
@@ -101,13 +109,18 @@ namespace UnityEngine
         {
             if (b.Awoken || b.Destroyed) return;
             b.Awoken = true;
+            Unstarted.Add(b);
             Send(b, "Awake");
         }
 
+        // Start, before its first Update, for each behaviour awoken and not yet started, once it is enabled and active.
         static void Start_New()
         {
-            foreach (MonoBehaviour b in Behaviours())
-                if (b.Awoken && !b.Started && Runs(b)) { b.Started = true; Send(b, "Start"); }
+            foreach (MonoBehaviour b in Unstarted.ToArray())
+            {
+                if (b.Destroyed) Unstarted.Remove(b);
+                else if (Runs(b)) { Unstarted.Remove(b); b.Started = true; Send(b, "Start"); }
+            }
         }
 
         // An object that becomes active after the scene loaded gets Awake at once.
@@ -128,9 +141,9 @@ namespace UnityEngine
 
         static void Collect(GameObject go, List<MonoBehaviour> found)
         {
-            if (!go.activeInHierarchy || go.Destroyed) return;
+            if (!go.activeSelf || go.Destroyed) return;
             foreach (Component c in go.Components) if (c is MonoBehaviour b) found.Add(b);
-            foreach (Transform child in go.transform.Children.ToArray()) Collect(child.gameObject, found);
+            foreach (Transform child in go.transform.Children) Collect(child.gameObject, found);
         }
 
         internal static void Add_Invoke(MonoBehaviour target, string method, float delay, float rate)
@@ -182,11 +195,11 @@ namespace UnityEngine
 
         static MethodInfo Method(Type type, string name, int arguments)
         {
-            if (Methods.TryGetValue((type, name + arguments), out MethodInfo found)) return found;
+            if (Methods.TryGetValue((type, name, arguments), out MethodInfo found)) return found;
             for (Type t = type; t != null && found == null; t = t.BaseType)
                 foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (m.Name == name && m.GetParameters().Length == arguments) { found = m; break; }
-            Methods[(type, name + arguments)] = found;
+            Methods[(type, name, arguments)] = found;
             return found;
         }
 

@@ -62,6 +62,7 @@ namespace UnityEngine
         public string tag = "Untagged";
         public int layer;
         public bool activeSelf = true;
+        internal bool Asset;
         internal readonly List<Component> Components = new List<Component>();
         public Transform transform { get; private set; }
 
@@ -108,7 +109,7 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component
         {
             return (T)AddComponent(typeof(T));
         }
@@ -120,6 +121,7 @@ namespace UnityEngine
             var made = (Component)Activator.CreateInstance(type);
             made.Attach(this);
             Components.Add(made);
+            Physics2D.Register(made);
             if (activeInHierarchy) Engine.Wake(this);
             return made;
         }
@@ -144,7 +146,7 @@ namespace UnityEngine
 
         static void Tagged(GameObject at, string tag, List<GameObject> found)
         {
-            if (!at.activeInHierarchy || at.Destroyed) return;
+            if (!at.activeSelf || at.Destroyed) return;
             if (at.tag == tag) found.Add(at);
             foreach (Transform child in at.transform.Children) Tagged(child.gameObject, tag, found);
         }
@@ -181,6 +183,7 @@ namespace UnityEngine
                 if (made is Transform t) { copy.transform = t; t.localPosition = transform.localPosition; }
                 copy.Components.Add(made);
                 copies[c] = made;
+                Physics2D.Register(made);
             }
             if (parent != null) copy.transform.parent = parent;
             foreach (Transform child in transform.Children) child.gameObject.Copy(copy.transform, copies);

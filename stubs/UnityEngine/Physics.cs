@@ -30,6 +30,7 @@ namespace UnityEngine
 
     public class Collider2D : Behaviour
     {
+        internal int Id;
         public bool isTrigger { get; set; }
         public Vector2 offset { get; set; }
         internal virtual Vector2 Box_Size { get { return new Vector2(1, 1); } }
@@ -70,45 +71,58 @@ namespace UnityEngine
 
     public static class Physics2D
     {
+        // Every collider and body made for the scene or its copies, in the order they were made; the live ones take part.
+        internal static readonly List<Collider2D> Colliders = new List<Collider2D>();
+        internal static readonly List<Rigidbody2D> Bodies = new List<Rigidbody2D>();
         internal static readonly HashSet<(Collider2D, Collider2D)> Touching = new HashSet<(Collider2D, Collider2D)>();
+        static int Next_Id;
 
-        static List<T> All<T>() where T : Component
+        internal static void Register(Component c)
         {
-            var found = new List<T>();
-            foreach (GameObject root in Engine.Roots.ToArray()) Collect(root, found);
-            return found;
+            if (c is Collider2D collider) { collider.Id = ++Next_Id; Colliders.Add(collider); }
+            if (c is Rigidbody2D body) Bodies.Add(body);
         }
 
-        static void Collect<T>(GameObject go, List<T> found) where T : Component
+        internal static void Clear() { Colliders.Clear(); Bodies.Clear(); Touching.Clear(); }
+
+        // Enabled, not destroyed, and on an active object in the scene (not a prefab).
+        static bool Live(Component c)
         {
-            if (!go.activeInHierarchy || go.Destroyed) return;
-            foreach (Component c in go.Components)
-                if (c is T t && !(c is Behaviour b && !b.enabled)) found.Add(t);
-            foreach (Transform child in go.transform.Children) Collect(child.gameObject, found);
+            if (c.Destroyed || (c is Behaviour b && !b.enabled)) return false;
+            Transform t = c.transform;
+            for (; t.parent != null; t = t.parent) if (!t.gameObject.activeSelf) return false;
+            return t.gameObject.activeSelf && !t.gameObject.Asset && !t.gameObject.Destroyed;
         }
 
         internal static void Simulate(float seconds)
         {
-            foreach (Rigidbody2D body in All<Rigidbody2D>())
+            Colliders.RemoveAll(c => c.Destroyed);
+            Bodies.RemoveAll(b => b.Destroyed);
+            foreach (Rigidbody2D body in Bodies.ToArray())
             {
+                if (!Live(body)) continue;
                 body.velocity = body.velocity + (body.Force * seconds + body.Impulse) * (1 / body.mass);
                 body.Force = body.Impulse = new Vector2(0, 0);
                 body.position = body.position + body.velocity * seconds;
             }
 
-            List<Collider2D> colliders = All<Collider2D>();
+            List<Collider2D> colliders = Colliders.FindAll(Live);
+            var bodies = colliders.ConvertAll(c => c.attachedRigidbody);
             var now = new HashSet<(Collider2D, Collider2D)>();
             var started = new List<(Collider2D, Collider2D)>();
             for (int i = 0; i < colliders.Count; i++)
-                for (int j = i + 1; j < colliders.Count; j++)
+            {
+                if (ReferenceEquals(bodies[i], null)) continue;
+                for (int j = 0; j < colliders.Count; j++)
                 {
+                    if (ReferenceEquals(bodies[i], bodies[j]) || (j < i && !ReferenceEquals(bodies[j], null))) continue;
                     Collider2D a = colliders[i], b = colliders[j];
-                    Rigidbody2D body_a = a.attachedRigidbody, body_b = b.attachedRigidbody;
-                    if ((body_a == null && body_b == null) || body_a == body_b) continue;
                     if (!a.Touches(b.Center, b.Box_Size)) continue;
-                    now.Add((a, b));
-                    if (!Touching.Contains((a, b))) started.Add((a, b));
+                    var pair = a.Id < b.Id ? (a, b) : (b, a);
+                    now.Add(pair);
+                    if (!Touching.Contains(pair)) started.Add(pair);
                 }
+            }
             var stopped = new List<(Collider2D, Collider2D)>();
             foreach (var pair in Touching) if (!now.Contains(pair)) stopped.Add(pair);
             Touching.Clear();
@@ -137,17 +151,17 @@ namespace UnityEngine
 
         public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask)
         {
-            return All<Collider2D>().FindAll(c => (layerMask & (1 << c.gameObject.layer)) != 0 && c.Touches(point, size)).ToArray();
+            return Colliders.FindAll(c => (layerMask & (1 << c.gameObject.layer)) != 0 && c.Touches(point, size) && Live(c)).ToArray();
         }
 
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius, int layerMask)
         {
-            return All<Collider2D>().FindAll(c =>
+            return Colliders.FindAll(c =>
             {
                 if ((layerMask & (1 << c.gameObject.layer)) == 0) return false;
                 Vector2 half = c.Box_Size * 0.5f, center = c.Center;
                 float dx = Math.Max(Math.Abs(point.x - center.x) - half.x, 0), dy = Math.Max(Math.Abs(point.y - center.y) - half.y, 0);
-                return dx * dx + dy * dy < radius * radius;
+                return dx * dx + dy * dy < radius * radius && Live(c);
             }).ToArray();
         }
     }

@@ -14,6 +14,11 @@ namespace UnityEngine
         }
     }
 
+    public static class Time
+    {
+        public static float timeScale { get; set; } = 1f;
+    }
+
     public static class Input
     {
         public static bool simulateMouseWithTouches { get; set; } = true;
