@@ -23,7 +23,7 @@ public static class Scene_Builder
     static readonly int[] Enemy_Spawners = { 8, 8, 36, 26 };
     static readonly int[] Gem_Spawners = { 6, 6, 12, 19 };
     public static readonly float[] Secret_Room_X = { -480, -1024, -1568, -2112 };
-    public const float Start_X = 48, Door_X = 200, Pickup_X = 300, Gem_Spawner_X = 500, Spikes_X = 700, Spawners_X = 900;
+    public const float Start_X = 48, Door_X = 200, Pickup_X = 300, Gem_Spawner_X = 800, Spikes_X = 1000, Spawners_X = 1200;
 
     static readonly string[] Enemy_Kinds = { "Swulf", "Wulfir", "Geeker", "Wyker", "Flyck", "Snite", "Wiglorm", "Glorem" };
     static readonly string[] Boss_Names = { "Wyker", "Geeker", "Wykest", "Tork" };
@@ -388,7 +388,7 @@ public static class Scene_Builder
         string[] tags = { "PickupHealth", "Pickup1up", "Pickup1Shot", "Pickup3Shot" };
         for (int i = 0; i < tags.Length; i++)
         {
-            GameObject pickup = Box(tags[i], pickups, Pickup_X + 50 * i, 16, 12, 12, tags[i], true);
+            GameObject pickup = Box(tags[i], pickups, Pickup_X + 120 * i, 16, 12, 12, tags[i], true);
             pickup.layer = Pickup_Layer;
             pickup.AddComponent<SpriteRenderer>();
             pickup.AddComponent<Sprite_Style_Adjust>();

@@ -1,4 +1,4 @@
-// What the tests share: a new scene from the host, frames of 0.02 s, and the virtual buttons a player presses.
+// What the tests share: a new scene from the host, frames of 0.02 s, and the virtual buttons and axes a player uses.
 using UnityEngine;
 using UnityStandardAssets.CrossPlatformInput;
 
@@ -12,6 +12,14 @@ static class Play
         Engine.Step(0.02f);
     }
 
+    // From the title, Play, the intro story and level 1's card, until the player has control.
+    public static void Start_Level_1()
+    {
+        New_Scene();
+        Press("Play_Button");
+        Wait(21);
+    }
+
     public static void Wait(float seconds)
     {
         for (int i = 0; i < System.Math.Round(seconds / 0.02f); i++) Engine.Step(0.02f);
@@ -23,8 +31,33 @@ static class Play
         Engine.Step(0.02f);
     }
 
+    public static void Axis(string name, float value)
+    {
+        CrossPlatformInputManager.SetAxis(name, value);
+    }
+
+    public static GameObject Find(string path)
+    {
+        return Engine.Find_Any(path);
+    }
+
     public static T Get<T>(string path)
     {
         return Engine.Find_Any(path).GetComponent<T>();
     }
+
+    public static float Alpha(string path)
+    {
+        return Get<CanvasGroup>(path).alpha;
+    }
+
+    // Puts the player at x on the current level's floor, as if it had walked there.
+    public static void Put_Player(int level, float x)
+    {
+        Find("Player").transform.position = new Vector3(x, Scene_Builder.Level_Y[level - 1] + 16, 0);
+    }
+
+    public static Player_Health Player { get { return Get<Player_Health>("Player"); } }
+    public static Menu_System Menu { get { return Get<Menu_System>("Canvas"); } }
+    public static Game_Manager Game { get { return Get<Game_Manager>("Game_Manager"); } }
 }

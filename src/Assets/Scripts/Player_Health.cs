@@ -749,6 +749,7 @@ public class Player_Health : MonoBehaviour
         m_Anim.SetBool("Dead", false);
         Level_Reset = false;
         Reset = false;
+        Is_Dead = false;
         //Sets the Current Health back to pre-death amount for level restarts.
         Current_Health_Meter = Previous_Health_Meter;
         Health_Points = Current_Health_Meter;
@@ -758,6 +759,7 @@ public class Player_Health : MonoBehaviour
         m_Anim.SetBool("Dead", false);
         Game_Reset = false;
         Reset = false;
+        Is_Dead = false;
     }
     //This segment of code is for a pause menu, where you can restart a level, or restart the game from checkpoint 1 using the Canvas_Manager configuration.
     public void MenuLevelRestart()
