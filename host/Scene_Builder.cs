@@ -408,6 +408,19 @@ public static class Scene_Builder
 
         Box("KillZone", level, Spikes_X + 100, -60, 64, 40, "KillZone", true);
         Box("PlayerFreeze", level, Spikes_X + 200, -60, 64, 40, "PlayerFreeze", true);
+
+        // Two plain enemies stand in the level itself: one paces between markers, one hops on the spot.
+        GameObject pacer = Box("Enemy_Pacer", level, Spikes_X + 100, 8, 16, 16, "Enemy", true);
+        pacer.layer = Enemy_Layer;
+        Body(pacer, false);
+        pacer.AddComponent<SpriteRenderer>();
+        pacer.AddComponent<Enemy_Pacer>().speed = new Vector2(-20, 0);
+        Box("Pace", level, Spikes_X + 60, 16, 8, 64, "Pace", true);
+        Box("Pace", level, Spikes_X + 140, 16, 8, 64, "Pace", true);
+        GameObject jumper = Box("Enemy_Jumper", level, Spikes_X + 170, 8, 16, 16, "Enemy", true);
+        jumper.layer = Enemy_Layer;
+        Body(jumper, false);
+        jumper.AddComponent<Enemy_Jumper>().JumpForce = 500;
     }
 
     static void Build_Spawners(int n, GameObject level)
@@ -425,15 +438,16 @@ public static class Scene_Builder
             Gem_Spawner(level, "Level_" + n + "_Gem_Spawner_" + k, Spawners_X + gem_step * (k - 1.5f), 5);
     }
 
-    // A spawner's trigger (Trigger/Sprite) at its foot, the enemy's spawn point ahead, and "Pace" markers either side of it.
+    // A spawner's trigger (Trigger/Sprite) at its foot, the enemy's spawn point ahead, and "Pace" markers either side of that,
+    // in the level (the spawner turns itself off once it has spawned).
     static void Enemy_Spawner(GameObject level, string name, float x, string kind)
     {
         GameObject spawner = Make(name, level, x, 0);
         Set(spawner.AddComponent<Enemy_Spawner>(), kind, true);
         Box("Sprite", Make("Trigger", spawner, 0, 0), 0, 16, 16, 64, "Untagged", true).AddComponent<Enemy_Spawner_Trigger>();
         Make("Spawn_Point", spawner, 150, 13);
-        Box("Pace_Left", spawner, 80, 16, 8, 64, "Pace", true);
-        Box("Pace_Right", spawner, 220, 16, 8, 64, "Pace", true);
+        Box("Pace", level, x + 80, 16, 8, 64, "Pace", true);
+        Box("Pace", level, x + 220, 16, 8, 64, "Pace", true);
     }
 
     // A spawner with its trigger (Trigger/Sprite) at its foot and its gems' spawn points in the player's way.
@@ -650,6 +664,7 @@ public static class Scene_Builder
         death.AddComponent<SpriteRenderer>();
         death.AddComponent<Animator>();
         death.AddComponent<Death_Animator_Style_Adjust>();
+        death.AddComponent<Enemy_Death>();
         death.SetActive(false);
 
         bool one_check = kind == "Wyker" || kind == "Geeker" || kind == "Flyck";
