@@ -112,19 +112,27 @@ public static class Scene_Builder
         return prefab;
     }
 
-    // Every art field a script leaves empty gets a blank placeholder named after the field.
+    // Every art field a script leaves empty gets a blank placeholder named after the field; fields of the same name
+    // share one, as the Inspector would point them at the same asset.
     static void Fill_Placeholders()
     {
+        var made = new Dictionary<(Type, string), UnityEngine.Object>();
         foreach (GameObject go in Built)
             foreach (MonoBehaviour script in go.GetComponents<MonoBehaviour>())
                 foreach (FieldInfo f in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
                 {
                     if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
                     if (f.GetValue(script) != null) continue;
-                    if (f.FieldType == typeof(Sprite)) f.SetValue(script, new Sprite(f.Name));
-                    else if (f.FieldType == typeof(Texture2D)) f.SetValue(script, new Texture2D(f.Name));
-                    else if (f.FieldType == typeof(AudioClip)) f.SetValue(script, new AudioClip(f.Name));
-                    else if (f.FieldType == typeof(RuntimeAnimatorController)) f.SetValue(script, new RuntimeAnimatorController(f.Name));
+                    if (!made.TryGetValue((f.FieldType, f.Name), out UnityEngine.Object art))
+                    {
+                        if (f.FieldType == typeof(Sprite)) art = new Sprite(f.Name);
+                        else if (f.FieldType == typeof(Texture2D)) art = new Texture2D(f.Name);
+                        else if (f.FieldType == typeof(AudioClip)) art = new AudioClip(f.Name);
+                        else if (f.FieldType == typeof(RuntimeAnimatorController)) art = new RuntimeAnimatorController(f.Name);
+                        else continue;
+                        made[(f.FieldType, f.Name)] = art;
+                    }
+                    f.SetValue(script, art);
                 }
     }
 
@@ -343,6 +351,9 @@ public static class Scene_Builder
         Box("ScreenStop", level, Boss_Room_X[n - 1] - 200, 100, 16, 400, "ScreenStop", true);
         if (n == 1)
         {
+            GameObject background = Make("Level_1_Background", level, 2200, 200);
+            background.AddComponent<MeshRenderer>();
+            background.AddComponent<Change_Palette>();
             system.AddComponent<Camera_Pixel_Position>();
             Body(Make("Level_1_Camera_16_10", system, 0, 0), true);
             GameObject upper = Box("Level_1_Upper_Collider", level, -88, 200, 400, 16, "Untagged", false);
