@@ -354,8 +354,9 @@ public static class Scene_Builder
             GameObject background = Make("Level_1_Background", level, 2200, 200);
             background.AddComponent<MeshRenderer>();
             background.AddComponent<Change_Palette>();
-            system.AddComponent<Camera_Pixel_Position>();
-            Body(Make("Level_1_Camera_16_10", system, 0, 0), true);
+            GameObject camera_16_10 = Make("Level_1_Camera_16_10", system, 0, 0);
+            Body(camera_16_10, true);
+            camera_16_10.AddComponent<Camera_Pixel_Position>();
             GameObject upper = Box("Level_1_Upper_Collider", level, -88, 200, 400, 16, "Untagged", false);
             Body(upper, true);
             upper.AddComponent<Upper_Collider_Follow_Camera>();
