@@ -211,7 +211,7 @@ public static class Scene_Builder
     static void Build_Story()
     {
         GameObject intro_camera = Make("Intro_Camera", null, -3600, 100);
-        intro_camera.AddComponent<Camera>();
+        intro_camera.AddComponent<Camera>().orthographicSize = 100;
         intro_camera.AddComponent<AudioListener>();
 
         GameObject intro_neon = Make("Intro_Neon", null, -3700, 16);
@@ -345,7 +345,7 @@ public static class Scene_Builder
         system.AddComponent<Camera_Controls>();
         system.AddComponent<ScreenStop>();
         GameObject camera = Make("Level_" + n + "_Camera", system, 0, 0);
-        camera.AddComponent<Camera>();
+        camera.AddComponent<Camera>().orthographicSize = 100;
         camera.AddComponent<AudioListener>();
         camera.AddComponent<Camera_Size_Adjust>();
         Box("ScreenStop", level, Boss_Room_X[n - 1] - 200, 100, 16, 400, "ScreenStop", true);
