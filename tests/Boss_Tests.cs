@@ -132,6 +132,23 @@ public class Boss_Tests
     }
 
     [Fact]
+    public void Torks_wall_closes_with_his_door_in_every_try()
+    {
+        Enter_Boss_Room(4);
+        Play.Find("Player").transform.position = new Vector3(4100, -2000, 0);
+        Play.Wait(1.5f);
+        Assert.Equal(Scene_Builder.Level_Y[3] + 16, Play.Find("Boss_Wall_Collision").transform.position.y);
+
+        Play.Get<Level_4_Boss_Manager>("Level_4_Boss_Manager").Reset();
+        Assert.Equal(Scene_Builder.Level_Y[3] - 100, Play.Find("Boss_Wall_Collision").transform.position.y);
+        Play.Find("Player").transform.position = Play.Find("Boss_4_Activate_Collider").transform.position;
+        Play.Wait(0.06f);
+        Play.Find("Player").transform.position = new Vector3(4100, -2000, 0);
+        Play.Wait(1.5f);
+        Assert.Equal(Scene_Builder.Level_Y[3] + 16, Play.Find("Boss_Wall_Collision").transform.position.y);
+    }
+
+    [Fact]
     public void The_whip_breaks_a_secret_door_in_three_hits_and_a_level_start_closes_it()
     {
         Play.Start_Level_1();

@@ -92,6 +92,27 @@ public class Game_Tests
     }
 
     [Fact]
+    public void A_level_restart_sweeps_away_the_enemies_and_gems_left_in_it()
+    {
+        Play.Start_Level_1();
+        Play.Put_Player(1, Scene_Builder.Gem_Spawner_X);
+        Play.Wait(0.04f);
+        Play.Put_Player(1, Scene_Builder.Spawners_X);
+        Play.Wait(0.04f);
+        Assert.NotNull(Play.Find("Prefab_Enemy_Swulf(Clone)"));
+        Assert.NotEmpty(GameObject.FindGameObjectsWithTag("PickupGem"));
+
+        Play.Put_Player(1, 100);
+        Play.Player.MenuLevelRestart();
+        Play.Game.Menu_Restart = true;
+        Play.Wait(0.1f);
+        Assert.Null(Play.Find("Prefab_Enemy_Swulf(Clone)"));
+        Assert.Empty(GameObject.FindGameObjectsWithTag("PickupGem"));
+        Play.Wait(2.1f);
+        Assert.False(Play.Find("Level_1/Level_1_Reset_Trigger").activeSelf);
+    }
+
+    [Fact]
     public void A_kill_zone_costs_a_life_and_restarts_the_level()
     {
         Play.Start_Level_1();

@@ -118,5 +118,6 @@ public class Level_4_Boss_Manager : MonoBehaviour {
 		Boss_4_Activate_Trigger.GetComponent<Boss_Trigger> ().enabled = true;
 		Level_4_Boss_Door.GetComponent<Boss_Door> ().Reset ();
 		Boss_Wall_Collision.GetComponent<Rigidbody2D>().position = Boss_Wall_Open_Position;
+		Can_Adjust_Collision = true;
 	}
 }
