@@ -3,24 +3,6 @@ using Xunit;
 
 public class Boss_Tests
 {
-    // Level n started, the player walked through the boss room's spawn and activate triggers and stands facing the boss.
-    static void Enter_Boss_Room(int n)
-    {
-        Play.Start_Level_1();
-        for (int level = 1; level < n; level++)
-        {
-            if (level == 1) Play.Game.Just_Beat_Level_1 = true;
-            if (level == 2) Play.Game.Just_Beat_Level_2 = true;
-            if (level == 3) Play.Game.Just_Beat_Level_3 = true;
-            Play.Wait(2.2f);
-        }
-        Play.Player.Current_Health_Meter = Play.Player.Health_Points = 6;
-        Play.Find("Player").transform.position = Play.Find("Boss_" + n + "_Spawn_Collider").transform.position;
-        Play.Wait(0.06f);
-        Play.Find("Player").transform.position = Play.Find("Boss_" + n + "_Activate_Collider").transform.position;
-        Play.Wait(0.06f);
-    }
-
     // Steps up to the target, whips it once, and steps out of the fight (up out of reach) again.
     static void Whip_At(GameObject target)
     {
@@ -40,7 +22,7 @@ public class Boss_Tests
     [InlineData(1, "Wyker")] [InlineData(2, "Geeker")] [InlineData(3, "Wykest")]
     public void A_boss_appears_closes_its_door_fights_and_goes_down_to_three_whip_hits(int n, string name)
     {
-        Enter_Boss_Room(n);
+        Play.Enter_Boss_Room(n);
         GameObject boss = Play.Find("Boss_" + name);
         Assert.True(boss.activeSelf);
         Assert.True(Play.Get<Boss_Door>("Level_" + n + "_Boss_Door").Closing);
@@ -81,7 +63,7 @@ public class Boss_Tests
     [Fact]
     public void Tork_drives_rises_and_blasts_counters_a_hit_and_his_defeat_ends_the_game()
     {
-        Enter_Boss_Room(4);
+        Play.Enter_Boss_Room(4);
         Boss_Tork tork = Play.Get<Boss_Tork>("Boss_Tork");
         Assert.True(tork.enabled);
         Assert.Equal("Final_Boss_Fight_Song", Play.Get<AudioSource>("Music").Last_Played);
@@ -119,7 +101,7 @@ public class Boss_Tests
     [Fact]
     public void A_death_in_the_boss_fight_resets_the_boss_and_reopens_the_door()
     {
-        Enter_Boss_Room(1);
+        Play.Enter_Boss_Room(1);
         Play.Player.Health_Points = 1;
         Play.Player.Collided_Attack = true;
         Play.Wait(2.2f);
@@ -134,7 +116,7 @@ public class Boss_Tests
     [Fact]
     public void Torks_wall_closes_with_his_door_in_every_try()
     {
-        Enter_Boss_Room(4);
+        Play.Enter_Boss_Room(4);
         Play.Find("Player").transform.position = new Vector3(4100, -2000, 0);
         Play.Wait(1.5f);
         Assert.Equal(Scene_Builder.Level_Y[3] + 16, Play.Find("Boss_Wall_Collision").transform.position.y);

@@ -39,11 +39,7 @@ public class Manager_Tests
     [Fact]
     public void Wykers_defeat_marks_the_boss_beaten_and_a_game_reset_clears_it()
     {
-        Play.Start_Level_1();
-        Play.Find("Player").transform.position = Play.Find("Boss_1_Spawn_Collider").transform.position;
-        Play.Wait(0.06f);
-        Play.Find("Player").transform.position = Play.Find("Boss_1_Activate_Collider").transform.position;
-        Play.Wait(0.06f);
+        Play.Enter_Boss_Room(1);
         Boss_Wyker boss = Play.Get<Boss_Wyker>("Boss_Wyker");
         boss.Health = 1;
         Play.Find("Player").transform.position = boss.transform.position + new Vector3(-30, -4, 0);

@@ -20,6 +20,32 @@ static class Play
         Wait(21);
     }
 
+    // Level n started, the player walked through the boss room's spawn and activate triggers and stands facing the boss.
+    public static void Enter_Boss_Room(int n)
+    {
+        Start_Level_1();
+        for (int level = 1; level < n; level++)
+        {
+            if (level == 1) Game.Just_Beat_Level_1 = true;
+            if (level == 2) Game.Just_Beat_Level_2 = true;
+            if (level == 3) Game.Just_Beat_Level_3 = true;
+            Wait(2.2f);
+        }
+        Player.Current_Health_Meter = Player.Health_Points = 6;
+        Find("Player").transform.position = Find("Boss_" + n + "_Spawn_Collider").transform.position;
+        Wait(0.06f);
+        Find("Player").transform.position = Find("Boss_" + n + "_Activate_Collider").transform.position;
+        Wait(0.06f);
+    }
+
+    // The Menu_System's style flags set as the style select screen's Confirm sets them.
+    public static void Set_Style(string style)
+    {
+        foreach (string each in Scene_Builder.Styles)
+            typeof(Menu_System).GetField("Style_" + each + "_On").SetValue(Menu, each == style);
+        Menu.Retro_Is_On = true;
+    }
+
     public static void Wait(float seconds)
     {
         for (int i = 0; i < System.Math.Round(seconds / 0.02f); i++) Engine.Step(0.02f);

@@ -111,9 +111,7 @@ public class Style_Tests
         Play.Press("Play_Button");
         Play.Wait(4.5f);
         Assert.True(Play.Get<Animator>("Canvas/Story_Intro/Rabbit_Portrait").GetBool("Talk"));
-        Play.Menu.Style_CVIS_On = true;
-        Play.Menu.Style_GB_On = false;
-        Play.Menu.Retro_Is_On = true;
+        Play.Set_Style("CVIS");
         Play.Wait(0.02f);
 
         Assert.Equal("CVIS_Rabbit_Portrait", Play.Get<Animator>("Canvas/Story_Intro/Rabbit_Portrait").runtimeAnimatorController.name);
@@ -123,16 +121,11 @@ public class Style_Tests
     [Fact]
     public void A_restyle_keeps_a_boss_walking()
     {
-        Play.Start_Level_1();
-        Play.Find("Player").transform.position = Play.Find("Boss_1_Spawn_Collider").transform.position;
-        Play.Wait(0.06f);
-        Play.Find("Player").transform.position = Play.Find("Boss_1_Activate_Collider").transform.position;
+        Play.Enter_Boss_Room(1);
         Play.Wait(1.5f);
         Play.Find("Player").transform.position = new Vector3(0, 300, 0);
         Assert.True(Play.Get<Animator>("Boss_Wyker").GetBool("Walking"));
-        Play.Menu.Style_A2600_On = true;
-        Play.Menu.Style_GB_On = false;
-        Play.Menu.Retro_Is_On = true;
+        Play.Set_Style("A2600");
         Play.Wait(0.02f);
 
         Assert.Equal("A2600_Animator", Play.Get<Animator>("Boss_Wyker").runtimeAnimatorController.name);
