@@ -61,7 +61,7 @@ namespace UnityEngine
     {
         public string tag = "Untagged";
         public int layer;
-        public bool activeSelf = true;
+        public bool activeSelf { get; internal set; } = true;
         internal bool Asset;
         internal readonly List<Component> Components = new List<Component>();
         public Transform transform { get; private set; }
@@ -75,7 +75,8 @@ namespace UnityEngine
             Engine.Roots.Add(this);
         }
 
-        GameObject(string name, bool in_scene)
+        // An object for a copy: it joins the scene when Instantiate adds its root.
+        GameObject(string name, bool copy)
         {
             this.name = name;
         }
