@@ -13,7 +13,7 @@ using UnityEngine.UI;
 
 public static class Scene_Builder
 {
-    public const int Player_Layer = 8, Player_Attack_Layer = 9, Enemy_Attack_Layer = 10, Enemy_Layer = 11, Ground_Layer = 12, Pickup_Layer = 13;
+    public const int Player_Layer = 8, Player_Attack_Layer = 9, Enemy_Attack_Layer = 10, Enemy_Layer = 11, Ground_Layer = 12, Pickup_Layer = 13, Camera_Layer = 14;
 
     public static readonly string[] Styles = { "A2600", "CVIS", "GB", "GBC", "GEN", "GG", "LNX", "MS", "NES", "SNES", "TG16", "VB" };
 
@@ -35,6 +35,9 @@ public static class Scene_Builder
         Engine.Reset();
         Built.Clear();
         Screen.SetResolution(1920, 1080, true);
+        // The layer collision matrix: a camera system meets only the player and the triggers on the default layer.
+        foreach (int layer in new[] { Player_Attack_Layer, Enemy_Attack_Layer, Enemy_Layer, Ground_Layer, Pickup_Layer })
+            Physics2D.IgnoreLayerCollision(Camera_Layer, layer);
 
         Build_Camera_Manager();
         Build_Game_Manager();
@@ -338,10 +341,13 @@ public static class Scene_Builder
         Box("Ground", level, 2200, -10, 4800, 20, "Ground", false).layer = Ground_Layer;
         Box("Level_" + n + "_Reset_Trigger", level, 2200, 100, 4800, 400, "GameReset", true);
 
-        // The camera system: a body the player's push moves, with the level camera in it.
+        // The camera system: a body the player's push moves (through the solid collider beside its trigger), with the
+        // level camera in it.
         GameObject system = Box("Level_" + n + "_Camera_System", null, 0, floor, 32, 200, "Untagged", true);
         system.GetComponent<BoxCollider2D>().offset = new Vector2(96, 100);
+        system.layer = Camera_Layer;
         Body(system, false);
+        Box("Level_" + n + "_Camera_Push", system, 96, 100, 32, 200, "Untagged", false).layer = Camera_Layer;
         system.AddComponent<Camera_Controls>();
         system.AddComponent<ScreenStop>();
         GameObject camera = Make("Level_" + n + "_Camera", system, 0, 0);

@@ -41,43 +41,30 @@ public class Camera_Tests
         Assert.Equal(100, Play.Get<Camera>("Level_1_Secret_Room_Camera").orthographicSize);
     }
 
-    // The stand-in has no push-back: the test gives the camera system the push Unity's physics would, and keeps the
-    // player (if it is pushing) where it walks, in the system's trigger.
-    static void Push(Rigidbody2D system, float seconds, bool player_pushes)
-    {
-        for (int i = 0; i < System.Math.Round(seconds / 0.02f); i++)
-        {
-            system.velocity = new Vector2(100, 0);
-            if (player_pushes) Play.Put_Player(1, system.position.x + 96);
-            Play.Wait(0.02f);
-        }
-    }
-
     [Fact]
     public void The_camera_system_holds_still_unless_pushed_and_stops_for_good_at_a_screen_stop_until_reset()
     {
         Play.Start_Level_1();
         Rigidbody2D system = Play.Get<Rigidbody2D>("Level_1_Camera_System");
-        Play.Put_Player(1, 300);
-        Play.Wait(0.04f);
-        Push(system, 0.5f, false);
+        system.velocity = new Vector2(100, 0);
+        Play.Wait(0.1f);
         Assert.Equal(0, system.position.x);
-        Assert.False(Play.Get<Camera_Controls>("Level_1_Camera_System").Pushed);
 
-        Play.Put_Player(1, 96);
-        Play.Wait(0.04f);
+        Play.Axis("Horizontal", 1);
+        Play.Wait(1);
         Assert.True(Play.Get<Camera_Controls>("Level_1_Camera_System").Pushed);
-        Push(system, 0.5f, true);
-        Assert.InRange(system.position.x, 40, 56);
+        Assert.InRange(system.position.x, 70, 80);
 
         system.position = new Vector2(Scene_Builder.Boss_Room_X[0] - 320, 0);
-        Push(system, 1.5f, true);
+        Play.Put_Player(1, system.position.x + 80);
+        Play.Wait(1);
         Assert.True(system.isKinematic);
-        Assert.False(Play.Get<BoxCollider2D>("Level_1_Camera_System").enabled);
         float stopped_at = system.position.x;
-        Push(system, 0.5f, true);
+        Play.Wait(0.5f);
         Assert.Equal(stopped_at, system.position.x);
+        Assert.True(Play.Find("Player").transform.position.x > stopped_at + 112);
 
+        Play.Axis("Horizontal", 0);
         Play.Game.GoToLevel1();
         Assert.False(system.isKinematic);
         Assert.True(Play.Get<BoxCollider2D>("Level_1_Camera_System").enabled);

@@ -1,5 +1,6 @@
-// A stand-in for Unity's 2D physics, kept plain: bodies move by their velocity (no gravity, no push-back),
-// every collider is a box, and overlaps that start or stop send the trigger and collision messages.
+// A stand-in for Unity's 2D physics, kept plain: bodies move by their velocity (no gravity, no push-back; a body
+// moving into a dynamic body's solid collider only hands it its sideways speed), every collider is a box, and
+// overlaps that start or stop send the trigger and collision messages.
 using System;
 using System.Collections.Generic;
 
@@ -83,7 +84,16 @@ namespace UnityEngine
             if (c is Rigidbody2D body) Bodies.Add(body);
         }
 
-        internal static void Clear() { Colliders.Clear(); Bodies.Clear(); Touching.Clear(); }
+        static readonly HashSet<(int, int)> Ignored = new HashSet<(int, int)>();
+
+        internal static void Clear() { Colliders.Clear(); Bodies.Clear(); Touching.Clear(); Ignored.Clear(); }
+
+        // The project's layer collision matrix: colliders on these two layers never meet.
+        public static void IgnoreLayerCollision(int layer1, int layer2)
+        {
+            Ignored.Add((layer1, layer2));
+            Ignored.Add((layer2, layer1));
+        }
 
         // Enabled, not destroyed, and on an active object in the scene (not a prefab).
         static bool Live(Component c)
@@ -117,11 +127,16 @@ namespace UnityEngine
                 {
                     if (ReferenceEquals(bodies[i], bodies[j]) || (j < i && !ReferenceEquals(bodies[j], null))) continue;
                     Collider2D a = colliders[i], b = colliders[j];
-                    if (!a.Touches(b.Center, b.Box_Size)) continue;
+                    if (!a.Touches(b.Center, b.Box_Size) || Ignored.Contains((a.gameObject.layer, b.gameObject.layer))) continue;
                     var pair = a.Id < b.Id ? (a, b) : (b, a);
                     now.Add(pair);
                     if (!Touching.Contains(pair)) started.Add(pair);
                 }
+            }
+            foreach (var (a, b) in now)
+            {
+                Push(a, b);
+                Push(b, a);
             }
             var stopped = new List<(Collider2D, Collider2D)>();
             foreach (var pair in Touching) if (!now.Contains(pair)) stopped.Add(pair);
@@ -147,6 +162,15 @@ namespace UnityEngine
                 Engine.Send_To(a.gameObject, "OnTriggerExit2D", b);
                 Engine.Send_To(b.gameObject, "OnTriggerExit2D", a);
             }
+        }
+
+        // The player walking into its camera system's solid collider pushes it along at the player's speed.
+        static void Push(Collider2D from, Collider2D to)
+        {
+            Rigidbody2D pusher = from.attachedRigidbody, pushed = to.attachedRigidbody;
+            if (from.isTrigger || to.isTrigger || pusher == null || pushed == null || pushed.isKinematic) return;
+            if (pusher.velocity.x * (to.Center.x - from.Center.x) > 0)
+                pushed.velocity = new Vector2(pusher.velocity.x, pushed.velocity.y);
         }
 
         public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask)
