@@ -20,7 +20,27 @@ public class Player_Tests
         Play.Axis("Horizontal", -1);
         Play.Wait(0.5f);
         Assert.False(Character.m_FacingRight);
-        Assert.True(Play.Get<SpriteRenderer>("Player").flipX);
+        Assert.Equal(-1, Play.Find("Player").transform.localScale.x);
+    }
+
+    [Fact]
+    public void The_whip_strikes_the_way_the_player_faces()
+    {
+        Play.Start_Level_1();
+        GameObject door = Play.Find("Level_1_Secret_Door");
+        Play.Put_Player(1, Scene_Builder.Door_X + 20);
+        Play.Press("Fire1");
+        Assert.True(Play.Find("Player/Whip").transform.position.x > Play.Find("Player").transform.position.x);
+        Play.Wait(0.4f);
+        Assert.False(door.GetComponent<MeshRenderer>().enabled);
+
+        Play.Axis("Horizontal", -1);
+        Play.Wait(0.04f);
+        Play.Axis("Horizontal", 0);
+        Play.Press("Fire1");
+        Assert.True(Play.Find("Player/Whip").transform.position.x < Play.Find("Player").transform.position.x);
+        Play.Wait(0.4f);
+        Assert.True(door.GetComponent<MeshRenderer>().enabled);
     }
 
     [Fact]

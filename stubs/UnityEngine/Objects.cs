@@ -181,7 +181,7 @@ namespace UnityEngine
             {
                 Component made = c is Transform ? new Transform() : c.Copy_State();
                 made.Attach(copy);
-                if (made is Transform t) { copy.transform = t; t.localPosition = transform.localPosition; }
+                if (made is Transform t) { copy.transform = t; t.localPosition = transform.localPosition; t.localScale = transform.localScale; }
                 copy.Components.Add(made);
                 copies[c] = made;
                 Physics2D.Register(made);
@@ -228,6 +228,7 @@ namespace UnityEngine
         Transform parent_;
         internal readonly List<Transform> Children = new List<Transform>();
         public Vector3 localPosition;
+        public Vector3 localScale = new Vector3(1, 1, 1);
 
         public Transform parent
         {
@@ -240,10 +241,21 @@ namespace UnityEngine
             }
         }
 
+        // A child's place takes its parents' scale: a parent mirrored in x mirrors its children.
         public Vector3 position
         {
-            get { return parent_ == null ? localPosition : parent_.position + localPosition; }
-            set { localPosition = parent_ == null ? value : value - parent_.position; }
+            get { return parent_ == null ? localPosition : parent_.position + Scaled(localPosition, parent_.World_Scale, false); }
+            set { localPosition = parent_ == null ? value : Scaled(value - parent_.position, parent_.World_Scale, true); }
+        }
+
+        internal Vector3 World_Scale
+        {
+            get { return parent_ == null ? localScale : Scaled(localScale, parent_.World_Scale, false); }
+        }
+
+        internal static Vector3 Scaled(Vector3 v, Vector3 scale, bool back)
+        {
+            return back ? new Vector3(v.x / scale.x, v.y / scale.y, v.z / scale.z) : new Vector3(v.x * scale.x, v.y * scale.y, v.z * scale.z);
         }
 
         public int childCount { get { return Children.Count; } }

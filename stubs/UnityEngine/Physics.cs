@@ -46,12 +46,23 @@ namespace UnityEngine
             }
         }
 
-        internal Vector2 Center { get { return (Vector2)transform.position + offset; } }
+        // The box's offset and extent follow its object's world scale, so a mirrored child's box is mirrored too.
+        internal Vector2 Center { get { return (Vector2)transform.position + (Vector2)Transform.Scaled(offset, transform.World_Scale, false); } }
 
-        internal bool Touches(Vector2 center, Vector2 size)
+        internal Vector2 World_Size
         {
-            Vector2 mine = Box_Size;
-            return Math.Abs(Center.x - center.x) < (mine.x + size.x) / 2 && Math.Abs(Center.y - center.y) < (mine.y + size.y) / 2;
+            get
+            {
+                Vector3 scale = transform.World_Scale;
+                return Transform.Scaled(Box_Size, new Vector3(Math.Abs(scale.x), Math.Abs(scale.y), 1), false);
+            }
+        }
+
+        internal bool Touches(Vector2 center, Vector2 size) { return Overlap(Center, World_Size, center, size); }
+
+        internal static bool Overlap(Vector2 a, Vector2 a_size, Vector2 b, Vector2 b_size)
+        {
+            return Math.Abs(a.x - b.x) < (a_size.x + b_size.x) / 2 && Math.Abs(a.y - b.y) < (a_size.y + b_size.y) / 2;
         }
     }
 
@@ -118,6 +129,8 @@ namespace UnityEngine
 
             List<Collider2D> colliders = Colliders.FindAll(Live);
             var bodies = colliders.ConvertAll(c => c.attachedRigidbody);
+            var centers = colliders.ConvertAll(c => c.Center);
+            var sizes = colliders.ConvertAll(c => c.World_Size);
             var now = new HashSet<(Collider2D, Collider2D)>();
             var started = new List<(Collider2D, Collider2D)>();
             for (int i = 0; i < colliders.Count; i++)
@@ -127,7 +140,7 @@ namespace UnityEngine
                 {
                     if (ReferenceEquals(bodies[i], bodies[j]) || (j < i && !ReferenceEquals(bodies[j], null))) continue;
                     Collider2D a = colliders[i], b = colliders[j];
-                    if (!a.Touches(b.Center, b.Box_Size) || Ignored.Contains((a.gameObject.layer, b.gameObject.layer))) continue;
+                    if (!Collider2D.Overlap(centers[i], sizes[i], centers[j], sizes[j]) || Ignored.Contains((a.gameObject.layer, b.gameObject.layer))) continue;
                     var pair = a.Id < b.Id ? (a, b) : (b, a);
                     now.Add(pair);
                     if (!Touching.Contains(pair)) started.Add(pair);
@@ -183,7 +196,7 @@ namespace UnityEngine
             return Colliders.FindAll(c =>
             {
                 if ((layerMask & (1 << c.gameObject.layer)) == 0) return false;
-                Vector2 half = c.Box_Size * 0.5f, center = c.Center;
+                Vector2 half = c.World_Size * 0.5f, center = c.Center;
                 float dx = Math.Max(Math.Abs(point.x - center.x) - half.x, 0), dy = Math.Max(Math.Abs(point.y - center.y) - half.y, 0);
                 return dx * dx + dy * dy < radius * radius && Live(c);
             }).ToArray();

@@ -72,11 +72,13 @@ namespace Assets.Scripts
             }
         }
 
-        //Faces the other way, with the sprite flipped to match.
+        //Faces the other way, mirrored with its children (the whip) by negating the x scale.
         void Flip()
         {
             m_FacingRight = !m_FacingRight;
-            GetComponent<SpriteRenderer>().flipX = !m_FacingRight;
+            Vector3 theScale = transform.localScale;
+            theScale.x *= -1;
+            transform.localScale = theScale;
         }
 
         //Stops the player where it is, on death or at the end of a level.
