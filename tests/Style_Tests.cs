@@ -105,6 +105,21 @@ public class Style_Tests
     }
 
     [Fact]
+    public void The_nes_style_gives_the_player_its_animator_and_its_shot()
+    {
+        Play.Start_Level_1();
+        Play.Press("Pause_Button");
+        Choose_Style("NES");
+        Play.Press("Play_Button");
+        Play.Wait(0.04f);
+
+        Assert.Equal("NES_Animator", Play.Get<Animator>("Player").runtimeAnimatorController.name);
+        Play.Player.Has_1_Shot = true;
+        Play.Press("Fire1");
+        Assert.NotNull(Play.Find("Prefab_NES_Projectile_Player(Clone)"));
+    }
+
+    [Fact]
     public void A_restyle_keeps_a_portraits_animation_going()
     {
         Play.New_Scene();

@@ -128,6 +128,150 @@ public class Animator_Style_Adjust : MonoBehaviour
 
             Animator.runtimeAnimatorController = GB_Animator;
         }
+        if (!GBC_Style_On && Canvas.GetComponent<Menu_System>().Style_GBC_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = true;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+
+            Animator.runtimeAnimatorController = GBC_Animator;
+        }
+        if (!GEN_Style_On && Canvas.GetComponent<Menu_System>().Style_GEN_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = true;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+
+            Animator.runtimeAnimatorController = GEN_Animator;
+        }
+        if (!GG_Style_On && Canvas.GetComponent<Menu_System>().Style_GG_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = true;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+
+            Animator.runtimeAnimatorController = GG_Animator;
+        }
+        if (!LNX_Style_On && Canvas.GetComponent<Menu_System>().Style_LNX_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = true;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+
+            Animator.runtimeAnimatorController = LNX_Animator;
+        }
+        if (!MS_Style_On && Canvas.GetComponent<Menu_System>().Style_MS_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = true;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+
+            Animator.runtimeAnimatorController = MS_Animator;
+        }
+        if (!NES_Style_On && Canvas.GetComponent<Menu_System>().Style_NES_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = true;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+
+            Animator.runtimeAnimatorController = NES_Animator;
+        }
+        if (!SNES_Style_On && Canvas.GetComponent<Menu_System>().Style_SNES_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = true;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+
+            Animator.runtimeAnimatorController = SNES_Animator;
+        }
+        if (!TG16_Style_On && Canvas.GetComponent<Menu_System>().Style_TG16_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = true;
+            VB_Style_On = false;
+
+            Animator.runtimeAnimatorController = TG16_Animator;
+        }
         if (!VB_Style_On && Canvas.GetComponent<Menu_System>().Style_VB_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
         {
             Default_Style_On = false;

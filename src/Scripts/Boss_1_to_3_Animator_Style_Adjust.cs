@@ -176,6 +176,102 @@ public class Boss_1_to_3_Animator_Style_Adjust : MonoBehaviour
             GetComponent<Boss_Wyker>().m_Anim.SetBool("Shrinking", Shrinking);
             GetComponent<Boss_Wyker>().m_Anim.SetBool("Growing", Growing);
         }
+        if (!GBC_Style_On && Canvas.GetComponent<Menu_System>().Style_GBC_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            A5200_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = true;
+            GG_Style_On = false;
+            IVIS_Style_On = false;
+            LNX_Style_On = false;
+            NGP_Style_On = false;
+            ODY2_Style_On = false;
+            VB_Style_On = false;
+            WS_Style_On = false;
+
+            Walking = GetComponent<Boss_Wyker>().m_Anim.GetBool("Walking");
+            Tall = GetComponent<Boss_Wyker>().m_Anim.GetBool("Tall");
+            Mid = GetComponent<Boss_Wyker>().m_Anim.GetBool("Mid");
+            Short = GetComponent<Boss_Wyker>().m_Anim.GetBool("Short");
+            Shrinking = GetComponent<Boss_Wyker>().m_Anim.GetBool("Shrinking");
+            Growing = GetComponent<Boss_Wyker>().m_Anim.GetBool("Growing");
+
+            Animator.runtimeAnimatorController = GBC_Animator;
+
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Walking", Walking);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Tall", Tall);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Mid", Mid);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Short", Short);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Shrinking", Shrinking);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Growing", Growing);
+        }
+        if (!GG_Style_On && Canvas.GetComponent<Menu_System>().Style_GG_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            A5200_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GG_Style_On = true;
+            IVIS_Style_On = false;
+            LNX_Style_On = false;
+            NGP_Style_On = false;
+            ODY2_Style_On = false;
+            VB_Style_On = false;
+            WS_Style_On = false;
+
+            Walking = GetComponent<Boss_Wyker>().m_Anim.GetBool("Walking");
+            Tall = GetComponent<Boss_Wyker>().m_Anim.GetBool("Tall");
+            Mid = GetComponent<Boss_Wyker>().m_Anim.GetBool("Mid");
+            Short = GetComponent<Boss_Wyker>().m_Anim.GetBool("Short");
+            Shrinking = GetComponent<Boss_Wyker>().m_Anim.GetBool("Shrinking");
+            Growing = GetComponent<Boss_Wyker>().m_Anim.GetBool("Growing");
+
+            Animator.runtimeAnimatorController = GG_Animator;
+
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Walking", Walking);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Tall", Tall);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Mid", Mid);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Short", Short);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Shrinking", Shrinking);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Growing", Growing);
+        }
+        if (!LNX_Style_On && Canvas.GetComponent<Menu_System>().Style_LNX_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            A5200_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GG_Style_On = false;
+            IVIS_Style_On = false;
+            LNX_Style_On = true;
+            NGP_Style_On = false;
+            ODY2_Style_On = false;
+            VB_Style_On = false;
+            WS_Style_On = false;
+
+            Walking = GetComponent<Boss_Wyker>().m_Anim.GetBool("Walking");
+            Tall = GetComponent<Boss_Wyker>().m_Anim.GetBool("Tall");
+            Mid = GetComponent<Boss_Wyker>().m_Anim.GetBool("Mid");
+            Short = GetComponent<Boss_Wyker>().m_Anim.GetBool("Short");
+            Shrinking = GetComponent<Boss_Wyker>().m_Anim.GetBool("Shrinking");
+            Growing = GetComponent<Boss_Wyker>().m_Anim.GetBool("Growing");
+
+            Animator.runtimeAnimatorController = LNX_Animator;
+
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Walking", Walking);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Tall", Tall);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Mid", Mid);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Short", Short);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Shrinking", Shrinking);
+            GetComponent<Boss_Wyker>().m_Anim.SetBool("Growing", Growing);
+        }
         if (!VB_Style_On && Canvas.GetComponent<Menu_System>().Style_VB_On && Canvas.GetComponent<Menu_System>().Retro_Is_On)
         {
             Default_Style_On = false;

@@ -119,6 +119,60 @@ public class Gem : MonoBehaviour {
 			Animator.runtimeAnimatorController = GB_Animator;
 		}
 		
+		if (GBC_Style_On == false && Canvas.GetComponent<Menu_System>().Style_GBC_On == true && Canvas.GetComponent<Menu_System>().Retro_Is_On == true)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			A5200_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;	
+			GBC_Style_On = true;	
+			GG_Style_On = false;	
+			IVIS_Style_On = false;	
+			LNX_Style_On = false;	
+			NGP_Style_On = false;	
+			ODY2_Style_On = false;	
+			VB_Style_On = false;	
+			WS_Style_On = false;				
+			Animator.runtimeAnimatorController = GBC_Animator;
+		}
+		
+		if (GG_Style_On == false && Canvas.GetComponent<Menu_System>().Style_GG_On == true && Canvas.GetComponent<Menu_System>().Retro_Is_On == true)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			A5200_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;	
+			GBC_Style_On = false;	
+			GG_Style_On = true;	
+			IVIS_Style_On = false;	
+			LNX_Style_On = false;	
+			NGP_Style_On = false;	
+			ODY2_Style_On = false;	
+			VB_Style_On = false;	
+			WS_Style_On = false;				
+			Animator.runtimeAnimatorController = GG_Animator;
+		}
+		
+		if (LNX_Style_On == false && Canvas.GetComponent<Menu_System>().Style_LNX_On == true && Canvas.GetComponent<Menu_System>().Retro_Is_On == true)
+		{
+			Default_Style_On = false;
+			A2600_Style_On = false;
+			A5200_Style_On = false;
+			CVIS_Style_On = false;
+			GB_Style_On = false;	
+			GBC_Style_On = false;	
+			GG_Style_On = false;	
+			IVIS_Style_On = false;	
+			LNX_Style_On = true;	
+			NGP_Style_On = false;	
+			ODY2_Style_On = false;	
+			VB_Style_On = false;	
+			WS_Style_On = false;				
+			Animator.runtimeAnimatorController = LNX_Animator;
+		}
+		
 		if (VB_Style_On == false && Canvas.GetComponent<Menu_System>().Style_VB_On == true && Canvas.GetComponent<Menu_System>().Retro_Is_On == true)
 		{
 			Default_Style_On = false;

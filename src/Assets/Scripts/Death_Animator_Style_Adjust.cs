@@ -145,6 +145,198 @@ public class Death_Animator_Style_Adjust : MonoBehaviour
                 Animator.runtimeAnimatorController = GB_Death_Animator_2;
             }
         }
+        if (GBC_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_GBC_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = true;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+            if (In_Nether_Realm == false)
+            {
+                Animator.runtimeAnimatorController = GBC_Death_Animator;
+            }
+            if (In_Nether_Realm == true)
+            {
+                Animator.runtimeAnimatorController = GBC_Death_Animator;
+            }
+        }
+        if (GEN_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_GEN_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = true;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+            if (In_Nether_Realm == false)
+            {
+                Animator.runtimeAnimatorController = GEN_Death_Animator;
+            }
+            if (In_Nether_Realm == true)
+            {
+                Animator.runtimeAnimatorController = GEN_Death_Animator;
+            }
+        }
+        if (GG_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_GG_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = true;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+            if (In_Nether_Realm == false)
+            {
+                Animator.runtimeAnimatorController = GG_Death_Animator;
+            }
+            if (In_Nether_Realm == true)
+            {
+                Animator.runtimeAnimatorController = GG_Death_Animator;
+            }
+        }
+        if (LNX_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_LNX_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = true;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+            if (In_Nether_Realm == false)
+            {
+                Animator.runtimeAnimatorController = LNX_Death_Animator;
+            }
+            if (In_Nether_Realm == true)
+            {
+                Animator.runtimeAnimatorController = LNX_Death_Animator;
+            }
+        }
+        if (MS_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_MS_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = true;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+            if (In_Nether_Realm == false)
+            {
+                Animator.runtimeAnimatorController = MS_Death_Animator;
+            }
+            if (In_Nether_Realm == true)
+            {
+                Animator.runtimeAnimatorController = MS_Death_Animator;
+            }
+        }
+        if (NES_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_NES_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = true;
+            SNES_Style_On = false;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+            if (In_Nether_Realm == false)
+            {
+                Animator.runtimeAnimatorController = NES_Death_Animator;
+            }
+            if (In_Nether_Realm == true)
+            {
+                Animator.runtimeAnimatorController = NES_Death_Animator;
+            }
+        }
+        if (SNES_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_SNES_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = true;
+            TG16_Style_On = false;
+            VB_Style_On = false;
+            if (In_Nether_Realm == false)
+            {
+                Animator.runtimeAnimatorController = SNES_Death_Animator;
+            }
+            if (In_Nether_Realm == true)
+            {
+                Animator.runtimeAnimatorController = SNES_Death_Animator;
+            }
+        }
+        if (TG16_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_TG16_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
+        {
+            Default_Style_On = false;
+            A2600_Style_On = false;
+            CVIS_Style_On = false;
+            GB_Style_On = false;
+            GBC_Style_On = false;
+            GEN_Style_On = false;
+            GG_Style_On = false;
+            LNX_Style_On = false;
+            MS_Style_On = false;
+            NES_Style_On = false;
+            SNES_Style_On = false;
+            TG16_Style_On = true;
+            VB_Style_On = false;
+            if (In_Nether_Realm == false)
+            {
+                Animator.runtimeAnimatorController = TG16_Death_Animator;
+            }
+            if (In_Nether_Realm == true)
+            {
+                Animator.runtimeAnimatorController = TG16_Death_Animator;
+            }
+        }
         if (VB_Style_On == false && (Canvas.GetComponent<Menu_System>().Style_VB_On == true) && (Canvas.GetComponent<Menu_System>().Retro_Is_On == true))
         {
             Default_Style_On = false;
