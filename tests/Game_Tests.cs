@@ -68,6 +68,24 @@ public class Game_Tests
     }
 
     [Fact]
+    public void Every_death_plays_the_death_sound_and_a_held_axis_moves_the_player_again_after_it()
+    {
+        Play.Start_Level_1();
+        Play.Axis("Horizontal", 1);
+        for (int death = 1; death <= 2; death++)
+        {
+            AudioSource audio = Play.Get<AudioSource>("Player");
+            int plays = audio.Plays;
+            Play.Player.Health_Points = 1;
+            Hurt_Player();
+            Assert.Equal("Death_Sound", audio.Last_Played);
+            Assert.Equal(plays + 1, audio.Plays);
+            Play.Wait(4.2f);
+            Assert.True(Play.Find("Player").transform.position.x > Scene_Builder.Start_X);
+        }
+    }
+
+    [Fact]
     public void Dying_on_the_last_life_shows_game_over_then_the_game_starts_again_from_the_title()
     {
         Play.Start_Level_1();
@@ -181,7 +199,7 @@ public class Game_Tests
         Assert.True(Play.Find("Ending_Neon").transform.position.x > -2780);
         Play.Wait(8);
         Assert.Equal(1, Play.Alpha("Canvas/Story_End/Text_The_End"));
-        Assert.True(Play.Get<Story_Ending_Neon>("Ending_Neon").Congrats);
+        Assert.True(Play.Get<Animator>("Ending_Neon").GetBool("Congrats"));
         Play.Wait(2.5f);
         Assert.Equal(1, Play.Alpha("Canvas/Congrats_Screen"));
 

@@ -64,6 +64,19 @@ public class Pickup_Tests
     }
 
     [Fact]
+    public void The_3_shot_pickup_plays_its_sound_once()
+    {
+        Play.Start_Level_1();
+        AudioSource audio = Play.Get<AudioSource>("Player");
+        int plays = audio.Plays;
+        Play.Put_Player(1, Play.Find("Pickup3Shot").transform.position.x);
+        Play.Wait(0.5f);
+
+        Assert.Equal("Get_Weapon_Pickup_Sound", audio.Last_Played);
+        Assert.Equal(plays + 1, audio.Plays);
+    }
+
+    [Fact]
     public void A_pickup_touched_while_the_player_cannot_pick_up_adds_nothing_and_stays()
     {
         Play.Start_Level_1();

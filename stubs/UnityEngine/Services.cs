@@ -23,7 +23,8 @@ namespace UnityEngine
     {
         public static bool simulateMouseWithTouches { get; set; } = true;
 
-        public static void ResetInputAxes() { UnityStandardAssets.CrossPlatformInput.CrossPlatformInputManager.Clear(); }
+        // As in Unity, input reads as nothing for one frame; a key still held counts again after.
+        public static void ResetInputAxes() { UnityStandardAssets.CrossPlatformInput.CrossPlatformInputManager.Zero_For_A_Frame(); }
     }
 
     public static class Screen
@@ -69,14 +70,19 @@ namespace UnityStandardAssets.CrossPlatformInput
         static readonly HashSet<string> Buttons_Down = new HashSet<string>();
         static readonly Dictionary<string, float> Axes = new Dictionary<string, float>();
 
+        // Frames left in which the axes read 0, after Input.ResetInputAxes.
+        static int Zeroed_Frames;
+
         public static bool GetButtonDown(string name) { return Buttons_Down.Contains(name); }
-        public static float GetAxis(string name) { return Axes.TryGetValue(name, out float value) ? value : 0f; }
+        public static float GetAxis(string name) { return Zeroed_Frames == 0 && Axes.TryGetValue(name, out float value) ? value : 0f; }
 
         // Down for the frame that runs next.
         public static void SetButtonDown(string name) { Buttons_Down.Add(name); }
         public static void SetAxis(string name, float value) { Axes[name] = value; }
 
-        internal static void Clear_Button_Downs() { Buttons_Down.Clear(); }
-        internal static void Clear() { Buttons_Down.Clear(); Axes.Clear(); }
+        // The rest of this frame and the whole of the next.
+        internal static void Zero_For_A_Frame() { Buttons_Down.Clear(); Zeroed_Frames = 2; }
+        internal static void Clear_Button_Downs() { Buttons_Down.Clear(); if (Zeroed_Frames > 0) Zeroed_Frames--; }
+        internal static void Clear() { Buttons_Down.Clear(); Axes.Clear(); Zeroed_Frames = 0; }
     }
 }

@@ -578,6 +578,12 @@ public class Menu_System : MonoBehaviour {
         Ending_Neon.GetComponent<Story_Ending_Neon>().Falling = false;
         Ending_Neon.GetComponent<Story_Ending_Neon>().Running = false;
         Ending_Neon.GetComponent<Story_Ending_Neon>().Stop = true;
+        Invoke("EndingCongrats", 0.1F);
+    }
+
+    // Neon has stopped: Stop off again, or it clears the congrats pose every frame.
+    void EndingCongrats() {
+        Ending_Neon.GetComponent<Story_Ending_Neon>().Stop = false;
         Ending_Neon.GetComponent<Story_Ending_Neon>().Congrats = true;
     }
 

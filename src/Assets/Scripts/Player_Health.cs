@@ -103,6 +103,7 @@ public class Player_Health : MonoBehaviour
         }
         if (Can_Pickup == true && Collided_3_Shot == true)
         {
+            Collided_3_Shot = false;
             Get_Weapon_Pickup_Audio.PlayOneShot(Get_Weapon_Pickup_Sound);
             Invoke("CanPickupReset", 1.0f);
         }
@@ -750,6 +751,7 @@ public class Player_Health : MonoBehaviour
         Level_Reset = false;
         Reset = false;
         Is_Dead = false;
+        Can_Play_Death_Sound = true;
         //Sets the Current Health back to pre-death amount for level restarts.
         Current_Health_Meter = Previous_Health_Meter;
         Health_Points = Current_Health_Meter;
@@ -760,6 +762,7 @@ public class Player_Health : MonoBehaviour
         Game_Reset = false;
         Reset = false;
         Is_Dead = false;
+        Can_Play_Death_Sound = true;
     }
     //This segment of code is for a pause menu, where you can restart a level, or restart the game from checkpoint 1 using the Canvas_Manager configuration.
     public void MenuLevelRestart()
