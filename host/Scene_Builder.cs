@@ -1,8 +1,10 @@
 // The scene Unity's editor would hold, built in code: every object the scripts find by name or path, with the
 // engine components and scripts they expect, their tags, layers, positions and Inspector values, and the prefabs
 // Resources.Load names. Laid out simply: each level along x on its own floor height, so that walking right from
-// its start reaches, in turn, its secret door, pickups, a gem spawner, spikes, the enemy and gem spawners, the
-// camera's ScreenStop and the boss room. Art the scene leaves empty gets a blank placeholder named after its field.
+// its start reaches, in turn, its secret door (the 1up is in the secret room), pickups, a gem spawner, spikes, the
+// enemy and gem spawners, the camera's ScreenStop and the boss room, whose floor ends at a pit with the KillZone;
+// walking left from the start, the floor ends at a pit with the PlayerFreeze. Art the scene leaves empty gets a
+// blank placeholder named after its field.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,7 +15,7 @@ using UnityEngine.UI;
 
 public static class Scene_Builder
 {
-    public const int Player_Layer = 8, Player_Attack_Layer = 9, Enemy_Attack_Layer = 10, Enemy_Layer = 11, Ground_Layer = 12, Pickup_Layer = 13, Camera_Layer = 14;
+    public const int Player_Layer = 8, Player_Attack_Layer = 9, Enemy_Attack_Layer = 10, Enemy_Layer = 11, Ground_Layer = 12, Pickup_Layer = 13, Camera_Layer = 14, Marker_Layer = 15;
 
     public static readonly string[] Styles = { "A2600", "CVIS", "GB", "GBC", "GEN", "GG", "LNX", "MS", "NES", "SNES", "TG16", "VB" };
 
@@ -24,6 +26,8 @@ public static class Scene_Builder
     static readonly int[] Gem_Spawners = { 6, 6, 12, 19 };
     public static readonly float[] Secret_Room_X = { -480, -1024, -1568, -2112 };
     public const float Start_X = 48, Door_X = 200, Pickup_X = 300, Gem_Spawner_X = 800, Spikes_X = 1000, Spawners_X = 1200;
+    // Where each level's floor ends: left of the start, and past the boss room's far side.
+    public const float Floor_Left = -100, Floor_Right_Past_Boss_Room = 320;
 
     static readonly string[] Enemy_Kinds = { "Swulf", "Wulfir", "Geeker", "Wyker", "Flyck", "Snite", "Wiglorm", "Glorem" };
     static readonly string[] Boss_Names = { "Wyker", "Geeker", "Wykest", "Tork" };
@@ -38,6 +42,9 @@ public static class Scene_Builder
         // The layer collision matrix: a camera system meets only the player and the triggers on the default layer.
         foreach (int layer in new[] { Player_Attack_Layer, Enemy_Attack_Layer, Enemy_Layer, Ground_Layer, Pickup_Layer })
             Physics2D.IgnoreLayerCollision(Camera_Layer, layer);
+        // The pace markers, the spawners' triggers and the pickups do not stop enemy fire.
+        Physics2D.IgnoreLayerCollision(Marker_Layer, Enemy_Attack_Layer);
+        Physics2D.IgnoreLayerCollision(Pickup_Layer, Enemy_Attack_Layer);
 
         Build_Camera_Manager();
         Build_Game_Manager();
@@ -338,7 +345,8 @@ public static class Scene_Builder
     {
         float floor = Level_Y[n - 1];
         GameObject level = Make("Level_" + n, null, 0, floor);
-        Box("Ground", level, 2200, -10, 4800, 20, "Ground", false).layer = Ground_Layer;
+        float floor_right = Boss_Room_X[n - 1] + Floor_Right_Past_Boss_Room;
+        Box("Ground", level, (Floor_Left + floor_right) / 2, -10, floor_right - Floor_Left, 20, "Ground", false).layer = Ground_Layer;
         Box("Level_" + n + "_Reset_Trigger", level, 2200, 100, 4800, 400, "GameReset", true);
 
         // The camera system: a body the player's push moves (through the solid collider beside its trigger), with the
@@ -377,7 +385,7 @@ public static class Scene_Builder
 
         Build_Secret_Door(n, level);
         Build_Pickups(n, level);
-        Build_Hazards(level);
+        Build_Hazards(level, floor_right);
         Build_Spawners(n, level);
         if (n < 4) Build_Boss_Room(n, level); else Build_Tork_Room(level);
     }
@@ -399,22 +407,25 @@ public static class Scene_Builder
         Box("Door_" + n + "_Inside", manager, Secret_Room_X[n - 1] + 64, 24, 16, 48, "Doorway" + n + "B", true);
     }
 
-    // The Pickup_Manager finds each level's pickups under Level_N_Pickups.
+    // The Pickup_Manager finds each level's pickups under Level_N_Pickups. The 1up is in the secret room, between
+    // where the player comes in and its way out.
     static void Build_Pickups(int n, GameObject level)
     {
         GameObject pickups = Make("Level_" + n + "_Pickups", level, 0, 0);
         string[] tags = { "PickupHealth", "Pickup1up", "Pickup1Shot", "Pickup3Shot" };
         for (int i = 0; i < tags.Length; i++)
         {
-            GameObject pickup = Box(tags[i], pickups, Pickup_X + 120 * i, 16, 12, 12, tags[i], true);
+            float x = tags[i] == "Pickup1up" ? Secret_Room_X[n - 1] + 32 : Pickup_X + 120 * i;
+            GameObject pickup = Box(tags[i], pickups, x, 16, 12, 12, tags[i], true);
             pickup.layer = Pickup_Layer;
             pickup.AddComponent<SpriteRenderer>();
             pickup.AddComponent<Sprite_Style_Adjust>();
         }
     }
 
-    // Spikes on the way, and a pit and a freeze zone under the floor.
-    static void Build_Hazards(GameObject level)
+    // Spikes on the way; at each end of the floor a pit, its zone reaching up to where the player walks: the
+    // PlayerFreeze left of the start, the KillZone past the boss room.
+    static void Build_Hazards(GameObject level, float floor_right)
     {
         GameObject spikes = Box("Spike_Trap", level, Spikes_X, 16, 32, 32, "Untagged", true);
         Spikes trap = spikes.AddComponent<Spikes>();
@@ -424,8 +435,8 @@ public static class Scene_Builder
         spike.GetComponent<BoxCollider2D>().enabled = false;
         spike.AddComponent<MeshRenderer>().enabled = false;
 
-        Box("KillZone", level, Spikes_X + 100, -60, 64, 40, "KillZone", true);
-        Box("PlayerFreeze", level, Spikes_X + 200, -60, 64, 40, "PlayerFreeze", true);
+        Box("PlayerFreeze", level, Floor_Left - 40, -20, 40, 60, "PlayerFreeze", true);
+        Box("KillZone", level, floor_right + 40, -20, 40, 60, "KillZone", true);
 
         // Two plain enemies stand in the level itself: one paces between markers, one hops on the spot.
         GameObject pacer = Box("Enemy_Pacer", level, Spikes_X + 100, 8, 16, 16, "Enemy", true);
@@ -433,8 +444,8 @@ public static class Scene_Builder
         Body(pacer, false);
         pacer.AddComponent<SpriteRenderer>();
         pacer.AddComponent<Enemy_Pacer>().speed = new Vector2(-20, 0);
-        Box("Pace", level, Spikes_X + 60, 16, 8, 64, "Pace", true);
-        Box("Pace", level, Spikes_X + 140, 16, 8, 64, "Pace", true);
+        Box("Pace", level, Spikes_X + 60, 16, 8, 64, "Pace", true).layer = Marker_Layer;
+        Box("Pace", level, Spikes_X + 140, 16, 8, 64, "Pace", true).layer = Marker_Layer;
         GameObject jumper = Box("Enemy_Jumper", level, Spikes_X + 170, 8, 16, 16, "Enemy", true);
         jumper.layer = Enemy_Layer;
         Body(jumper, false);
@@ -462,10 +473,12 @@ public static class Scene_Builder
     {
         GameObject spawner = Make(name, level, x, 0);
         Set(spawner.AddComponent<Enemy_Spawner>(), kind, true);
-        Box("Sprite", Make("Trigger", spawner, 0, 0), 0, 16, 16, 64, "Untagged", true).AddComponent<Enemy_Spawner_Trigger>();
+        GameObject trigger = Box("Sprite", Make("Trigger", spawner, 0, 0), 0, 16, 16, 64, "Untagged", true);
+        trigger.layer = Marker_Layer;
+        trigger.AddComponent<Enemy_Spawner_Trigger>();
         Make("Spawn_Point", spawner, 150, 13);
-        Box("Pace", level, x + 80, 16, 8, 64, "Pace", true);
-        Box("Pace", level, x + 220, 16, 8, 64, "Pace", true);
+        Box("Pace", level, x + 80, 16, 8, 64, "Pace", true).layer = Marker_Layer;
+        Box("Pace", level, x + 220, 16, 8, 64, "Pace", true).layer = Marker_Layer;
     }
 
     // A spawner with its trigger (Trigger/Sprite) at its foot and its gems' spawn points in the player's way.
@@ -473,7 +486,9 @@ public static class Scene_Builder
     {
         GameObject spawner = Make(name, level, x, 0);
         Gem_Spawner script = spawner.AddComponent<Gem_Spawner>();
-        Box("Sprite", Make("Trigger", spawner, 0, 0), 0, 16, 16, 64, "Untagged", true).AddComponent<Gem_Spawner_Trigger>();
+        GameObject trigger = Box("Sprite", Make("Trigger", spawner, 0, 0), 0, 16, 16, 64, "Untagged", true);
+        trigger.layer = Marker_Layer;
+        trigger.AddComponent<Gem_Spawner_Trigger>();
         for (int i = 1; i <= 10; i++)
         {
             Make("Spawn_Point_" + i, spawner, 24 + 12 * i, 16);
@@ -570,7 +585,8 @@ public static class Scene_Builder
         Body(wall, true);
         Box("Pace_Left", manager, 4040, 0, 8, 40, "Pace", true);
         Box("Pace_Right", manager, 4308, 0, 8, 40, "Pace", true);
-        Box("TankBlast_Left", manager, 4034, 60, 8, 20, "TankBlast", true);
+        // Each TankBlast marker 2 inside its Pace marker, so that Tork, backing off one, never falls or rises into the other.
+        Box("TankBlast_Left", manager, 4042, 60, 8, 20, "TankBlast", true);
         Box("TankBlast_Right", manager, 4306, 60, 8, 20, "TankBlast", true);
 
         GameObject tork = Box("Boss_Tork", manager, 4280, 0, 40, 32, "Enemy", true);
@@ -635,6 +651,7 @@ public static class Scene_Builder
     static void Register_Prefabs()
     {
         GameObject gem = Box("Prefab_Pickup_Gem", null, 0, 0, 8, 8, "PickupGem", true);
+        gem.layer = Pickup_Layer;
         Body(gem, true);
         gem.AddComponent<SpriteRenderer>();
         gem.AddComponent<Animator>();

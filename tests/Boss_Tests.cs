@@ -99,6 +99,23 @@ public class Boss_Tests
     }
 
     [Fact]
+    public void After_a_counter_attack_tork_turns_once_at_each_marker_and_keeps_to_his_room()
+    {
+        Play.Enter_Boss_Room(4);
+        Boss_Tork tork = Play.Get<Boss_Tork>("Boss_Tork");
+        Play.Find("Player").transform.position = new Vector3(4100, -2000, 0);
+        Play.Wait(4);
+        Whip_At(Play.Find(tork.Facing_Left ? "Boss_Tork/Tank_Left" : "Boss_Tork/Tank_Right"), -20, -6);
+        Assert.True(tork.Counter_Attack1);
+
+        for (int i = 0; i < 150; i++)
+        {
+            Play.Wait(0.2f);
+            Assert.InRange(tork.transform.position.y, -2380, -2290);
+        }
+    }
+
+    [Fact]
     public void A_death_in_the_boss_fight_resets_the_boss_and_reopens_the_door()
     {
         Play.Enter_Boss_Room(1);
@@ -156,7 +173,7 @@ public class Boss_Tests
     }
 
     [Fact]
-    public void Up_in_an_open_doorway_enters_the_secret_room_with_its_camera_and_up_at_its_exit_leaves()
+    public void Up_in_an_open_doorway_enters_the_secret_room_with_its_camera_and_its_1up_and_up_at_its_exit_leaves()
     {
         Play.Start_Level_1();
         Play.Put_Player(1, Scene_Builder.Door_X - 20);
@@ -179,6 +196,7 @@ public class Boss_Tests
         Play.Axis("Vertical", 0);
         Play.Axis("Horizontal", 1);
         Play.Wait(0.7f);
+        Assert.Equal(4, Play.Player.Lives);
         Play.Axis("Horizontal", 0);
         Play.Wait(0.04f);
         Play.Axis("Vertical", 1);

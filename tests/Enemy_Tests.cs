@@ -95,15 +95,13 @@ public class Enemy_Tests
     }
 
     [Fact]
-    public void Wulfir_breathes_fire_that_a_pace_marker_stops()
+    public void Wulfirs_fire_flies_past_the_markers_and_hurts_the_player()
     {
         GameObject wulfir = Spawn("Wulfir");
-        Play.Wait(1);
-        GameObject fire = Play.Find("Prefab_Projectile_Wulfir(Clone)");
-        Assert.NotNull(fire);
-        Assert.True(fire.GetComponent<Rigidbody2D>().velocity.x != 0);
-        Play.Wait(2);
-        Assert.True(fire == null);
+        for (int i = 0; i < 450 && Play.Player.Health_Points == 2; i++) Play.Wait(0.02f);
+
+        Assert.Equal(1, Play.Player.Health_Points);
+        Assert.True(wulfir.transform.position.x > Play.Find("Player").transform.position.x + 100);
     }
 
     [Fact]

@@ -131,11 +131,13 @@ public class Game_Tests
     }
 
     [Fact]
-    public void A_kill_zone_costs_a_life_and_restarts_the_level()
+    public void The_pit_past_the_boss_room_is_a_kill_zone_that_costs_a_life_and_restarts_the_level()
     {
         Play.Start_Level_1();
-        Play.Find("Player").transform.position = Play.Find("Level_1/KillZone").transform.position;
-        Play.Wait(0.04f);
+        Play.Put_Player(1, Scene_Builder.Boss_Room_X[0] + Scene_Builder.Floor_Right_Past_Boss_Room - 20);
+        Play.Axis("Horizontal", 1);
+        Play.Wait(0.5f);
+        Play.Axis("Horizontal", 0);
         Assert.True(Play.Player.Is_Dead);
 
         Play.Wait(4.2f);
@@ -145,14 +147,17 @@ public class Game_Tests
     }
 
     [Fact]
-    public void A_freeze_zone_puts_the_player_back_at_the_level_start()
+    public void The_pit_left_of_the_start_is_a_freeze_zone_that_puts_the_player_back_at_the_level_start()
     {
         Play.Start_Level_1();
-        Play.Find("Player").transform.position = Play.Find("Level_1/PlayerFreeze").transform.position;
-        Play.Wait(0.04f);
+        Play.Axis("Horizontal", -1);
+        Play.Wait(1.7f);
+        Play.Axis("Horizontal", 0);
+        Play.Wait(0.02f);
 
-        Assert.Equal(Play.Player.Level_1_Start.ToString(), Play.Find("Player").transform.position.ToString());
+        Assert.InRange(Play.Find("Player").transform.position.x, Scene_Builder.Start_X - 12, Scene_Builder.Start_X);
         Assert.Equal(3, Play.Player.Lives);
+        Assert.False(Play.Player.Is_Dead);
     }
 
     [Fact]

@@ -41,7 +41,7 @@ public class Pickup_Tests
     }
 
     [Fact]
-    public void Pickups_add_health_a_life_and_the_gun_and_come_back_when_the_level_restarts()
+    public void Pickups_add_health_and_the_gun_and_come_back_when_the_level_restarts()
     {
         Play.Start_Level_1();
         Play.Axis("Horizontal", 1);
@@ -49,9 +49,8 @@ public class Pickup_Tests
         Assert.Equal(3, Play.Player.Health_Points);
         Assert.Equal(3, Play.Player.Current_Health_Meter);
         Assert.False(Play.Find("PickupHealth").activeSelf);
-        Play.Wait(1.2f);
-        Assert.Equal(4, Play.Player.Lives);
-        Play.Wait(1.2f);
+        Play.Wait(2.4f);
+        Assert.Equal(3, Play.Player.Lives);
         Assert.True(Play.Player.Has_1_Shot);
         Assert.False(Play.Find("Pickup1Shot").activeSelf);
 
