@@ -600,6 +600,8 @@ public static class Scene_Builder
             tank.AddComponent<SpriteRenderer>().enabled = tank == tank_left;
             tank.AddComponent<Animator>();
             tank.AddComponent<PolygonCollider2D>().isTrigger = true;
+            // The tank's outline: as wide as Tork, from his bottom to 32 above his middle, so a standing whip reaches it.
+            tank.GetComponent<PolygonCollider2D>().points = new Vector2[] { V(-20, -16), V(20, -16), V(20, 32), V(-20, 32) };
             tank.GetComponent<PolygonCollider2D>().enabled = tank == tank_left;
             tank.AddComponent<Boss_Tork_Tank>();
             tank.AddComponent<Boss_Tork_Collider>().m_WhatIsPlayer = 1 << Player_Layer;

@@ -98,6 +98,25 @@ public class Boss_Tests
         Assert.True(Play.Menu.Ending_Is_Playing);
     }
 
+    // Just past his right turn, facing him: his tank comes within a standing whip's reach, and his blasts miss.
+    [Fact]
+    public void A_standing_whip_reaches_torks_tank_from_past_his_right_turn_unharmed()
+    {
+        Play.Enter_Boss_Room(4);
+        Boss_Tork tork = Play.Get<Boss_Tork>("Boss_Tork");
+        Play.Put_Player(4, 4318);
+        Play.Axis("Horizontal", -1);
+        Play.Wait(0.02f);
+        Play.Axis("Horizontal", 0);
+        for (int i = 0; i < 100 && tork.Health == 6; i++)
+        {
+            Play.Press("Fire1");
+            Play.Wait(0.36f);
+        }
+        Assert.Equal(5, tork.Health);
+        Assert.Equal(6, Play.Player.Health_Points);
+    }
+
     [Fact]
     public void After_a_counter_attack_tork_turns_once_at_each_marker_and_keeps_to_his_room()
     {

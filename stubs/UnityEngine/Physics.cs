@@ -1,8 +1,9 @@
 // A stand-in for Unity's 2D physics, kept plain: bodies move by their velocity (no gravity, no push-back; a body
-// moving into a dynamic body's solid collider only hands it its sideways speed), every collider is a box, and
-// overlaps that start or stop send the trigger and collision messages.
+// moving into a dynamic body's solid collider only hands it its sideways speed), every collider is a box (a polygon
+// is the box around its points), and overlaps that start or stop send the trigger and collision messages.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -35,6 +36,7 @@ namespace UnityEngine
         public bool isTrigger { get; set; }
         public Vector2 offset { get; set; }
         internal virtual Vector2 Box_Size { get { return new Vector2(1, 1); } }
+        internal virtual Vector2 Box_Offset { get { return offset; } }
 
         public Rigidbody2D attachedRigidbody
         {
@@ -47,7 +49,7 @@ namespace UnityEngine
         }
 
         // The box's offset and extent follow its object's world scale, so a mirrored child's box is mirrored too.
-        internal Vector2 Center { get { return (Vector2)transform.position + (Vector2)Transform.Scaled(offset, transform.World_Scale, false); } }
+        internal Vector2 Center { get { return (Vector2)transform.position + (Vector2)Transform.Scaled(Box_Offset, transform.World_Scale, false); } }
 
         internal Vector2 World_Size
         {
@@ -72,8 +74,21 @@ namespace UnityEngine
         internal override Vector2 Box_Size { get { return size; } }
     }
 
-    // Taken as a 1 by 1 box.
-    public class PolygonCollider2D : Collider2D { }
+    // Taken as the box around its points (1 by 1 without points).
+    public class PolygonCollider2D : Collider2D
+    {
+        public Vector2[] points { get; set; }
+
+        internal override Vector2 Box_Size
+        {
+            get { return points == null ? new Vector2(1, 1) : new Vector2(points.Max(p => p.x) - points.Min(p => p.x), points.Max(p => p.y) - points.Min(p => p.y)); }
+        }
+
+        internal override Vector2 Box_Offset
+        {
+            get { return points == null ? offset : offset + new Vector2(points.Max(p => p.x) + points.Min(p => p.x), points.Max(p => p.y) + points.Min(p => p.y)) * 0.5f; }
+        }
+    }
 
     public class Collision2D
     {
