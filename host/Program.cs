@@ -25,9 +25,9 @@ public static class Program
             if (line.Length == 0 || line.StartsWith("#")) continue;
             Console.WriteLine("> " + line);
             try { Run(line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)); }
-            catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException)
+            catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException || e is TargetInvocationException)
             {
-                Console.WriteLine("error: line " + number + ": cannot read '" + line + "' (" + e.Message + ")");
+                Console.WriteLine("error: line " + number + ": cannot read '" + line + "' (" + (e.InnerException ?? e).Message + ")");
             }
             Report();
         }

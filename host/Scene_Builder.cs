@@ -368,7 +368,7 @@ public static class Scene_Builder
             GameObject background = Make("Level_1_Background", level, 2200, 200);
             background.AddComponent<MeshRenderer>();
             background.AddComponent<Change_Palette>();
-            GameObject camera_16_10 = Make("Level_1_Camera_16_10", system, 0, 0);
+            GameObject camera_16_10 = Make("Level_1_Camera_16_10", system, 0, 100);
             Body(camera_16_10, true);
             camera_16_10.AddComponent<Camera_Pixel_Position>();
             GameObject upper = Box("Level_1_Upper_Collider", level, -88, 200, 400, 16, "Untagged", false);
@@ -390,7 +390,7 @@ public static class Scene_Builder
         if (n < 4) Build_Boss_Room(n, level); else Build_Tork_Room(level);
     }
 
-    // A secret door the whip breaks open (child 0 the wall, child 1 the doorway in), and the way out of its room.
+    // A secret door the whip breaks open (child 0 the wall, child 1 the doorway in), and the way out of its room, on its own floor.
     static void Build_Secret_Door(int n, GameObject level)
     {
         GameObject manager = Make("Level_" + n + "_Door_Manager", level, 0, 0);
@@ -405,6 +405,7 @@ public static class Scene_Builder
         Box("Door_Wall", door, 0, 0, 16, 48, "Wall", false);
         Box("Door_Way", door, 0, 0, 16, 48, "Doorway" + n + "A", true);
         Box("Door_" + n + "_Inside", manager, Secret_Room_X[n - 1] + 64, 24, 16, 48, "Doorway" + n + "B", true);
+        Box("Secret_Room_Ground", level, Secret_Room_X[n - 1] + 32, -10, 256, 20, "Ground", false).layer = Ground_Layer;
     }
 
     // The Pickup_Manager finds each level's pickups under Level_N_Pickups. The 1up is in the secret room, between

@@ -54,6 +54,21 @@ public class Boss_Tests
         Assert.False(boss.activeInHierarchy);
     }
 
+    [Theory]
+    [InlineData(1, "Wyker")] [InlineData(2, "Geeker")] [InlineData(3, "Wykest")]
+    public void A_boss_reset_while_he_flickers_from_a_hit_is_shown_again(int n, string name)
+    {
+        Play.Enter_Boss_Room(n);
+        GameObject boss = Play.Find("Boss_" + name);
+        Whip_At(boss);
+        Assert.False(boss.GetComponent<SpriteRenderer>().enabled);
+        Play.Find("Level_" + n + "_Boss_Manager").GetComponent<MonoBehaviour>().Invoke("ResetBoss" + n, 0);
+        Play.Wait(0.02f);
+
+        Assert.False(boss.activeSelf);
+        Assert.True(boss.GetComponent<SpriteRenderer>().enabled);
+    }
+
     static object Boss(GameObject boss, string name, string field)
     {
         Component script = System.Array.Find(boss.GetComponents<Component>(), c => c.GetType().Name == "Boss_" + name);
@@ -211,6 +226,7 @@ public class Boss_Tests
         Assert.False(Play.Get<Camera>("Level_1_Camera").enabled);
         Assert.Same(Play.Get<Camera>("Level_1_Secret_Room_Camera"), Play.Get<Canvas>("Canvas").worldCamera);
         Assert.Contains("Secret Door 1 Entered", UnityEngine.Analytics.Analytics.Events);
+        Assert.True(Play.Get<Assets.Scripts.My_PlatformerCharacter2D>("Player").m_Grounded);
 
         Play.Axis("Vertical", 0);
         Play.Axis("Horizontal", 1);

@@ -78,7 +78,7 @@ public class Camera_Tests
         Rigidbody2D system = Play.Get<Rigidbody2D>("Level_1_Camera_System");
         system.position = new Vector2(203, 0);
         Play.Wait(0.04f);
-        Assert.Equal(200, Play.Find("Level_1_Camera_16_10").transform.position.x);
+        Assert.Equal(new Vector3(200, 100, 0).ToString(), Play.Find("Level_1_Camera_16_10").transform.position.ToString());
         Assert.Equal(200 - 88, Play.Find("Level_1_Upper_Collider").transform.position.x);
 
         Play.Get<Camera_Manager>("Camera_Manager").Go_To_Level_1 = true;

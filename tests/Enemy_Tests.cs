@@ -149,7 +149,7 @@ public class Enemy_Tests
 
         Assert.NotEqual(facing, pacer.GetComponent<SpriteRenderer>().flipX);
         Assert.Equal(-speed, pacer.GetComponent<Enemy_Pacer>().speed.x);
-        Assert.True(jumper.transform.position.y > jumper_y);
+        Assert.True(jumper.transform.position.y > jumper_y + 20);
     }
 
     [Fact]

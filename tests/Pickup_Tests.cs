@@ -60,6 +60,14 @@ public class Pickup_Tests
         Play.Wait(0.1f);
         Assert.True(Play.Find("PickupHealth").activeSelf);
         Assert.True(Play.Find("Pickup1Shot").activeSelf);
+
+        // The meter stops at the HUD's six.
+        Play.Wait(2.1f);
+        Play.Player.Current_Health_Meter = Play.Player.Health_Points = 6;
+        Play.Put_Player(1, Scene_Builder.Pickup_X);
+        Play.Wait(0.1f);
+        Assert.False(Play.Find("PickupHealth").activeSelf);
+        Assert.Equal(6, Play.Player.Current_Health_Meter);
     }
 
     [Fact]

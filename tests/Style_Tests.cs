@@ -85,6 +85,10 @@ public class Style_Tests
         Assert.Equal("GB_HUD_3", Sprite_Of("Canvas/HUD/HUD_Lives/Lives_Digit_2_3"));
         Assert.Equal("GB_Rabbit_Portrait", Play.Get<Animator>("Canvas/Story_Intro/Rabbit_Portrait").runtimeAnimatorController.name);
         Assert.Equal("GB_Texture_1", Play.Get<Door_Open>("Level_1_Secret_Door").Texture_1.name);
+        Play.Put_Player(1, Scene_Builder.Door_X - 20);
+        Play.Press("Fire1");
+        Play.Wait(0.3f);
+        Assert.Equal("GB_Texture_1", Play.Get<MeshRenderer>("Level_1_Secret_Door").material.mainTexture.name);
 
         Play.Player.Has_1_Shot = true;
         Play.Press("Fire1");

@@ -788,6 +788,7 @@ public class Boss_Geeker : MonoBehaviour
         Sprinting = false;
         Stare();
         ExplosionReset();
+        FlickerOn();
         Health_Collider.GetComponent<BoxCollider2D>().enabled = true;
         GetComponent<BoxCollider2D>().enabled = true;
 

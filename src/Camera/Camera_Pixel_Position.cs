@@ -8,6 +8,7 @@ public class Camera_Pixel_Position : MonoBehaviour
 	
 	void FixedUpdate () 
 	{
+		Position = this.transform.position;
 		XPosition = (Mathf.Round(this.transform.position.x/8) * 8);
 		Position[0] = XPosition;
 		

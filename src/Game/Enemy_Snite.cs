@@ -174,6 +174,7 @@ public class Enemy_Snite : MonoBehaviour {
 						//Do death.
 						Death ();
 						Invoke ("DestroyMe", 0.5f);
+						break;
 					}
 				}
 			}
@@ -190,6 +191,7 @@ public class Enemy_Snite : MonoBehaviour {
 						//Do death.
 						Death ();
 						Invoke ("DestroyMe", 0.5f);
+						break;
 					}
 				}
 			}
@@ -892,6 +894,7 @@ public class Enemy_Snite : MonoBehaviour {
 		transform.GetComponent<SpriteRenderer>().enabled = false;
 		transform.GetComponent<BoxCollider2D>().enabled = false;
 		transform.GetChild (0).gameObject.SetActive (true);
+		Can_Check_For_Overlap = false;
 
 		//Play the death sound!
 		Death_Audio.PlayOneShot (Death_Sound);

@@ -57,6 +57,9 @@ public class Boss_Door : MonoBehaviour
 
 	public void Reset ()
 	{
+		Closing = false;
+		CancelInvoke ();
+
 		Speed = Stop_Speed;
 
 		m_Rigidbody2D.position = Open_Position;

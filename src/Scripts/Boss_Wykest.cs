@@ -878,6 +878,7 @@ public class Boss_Wykest : MonoBehaviour
 		Stare ();																		// Make sure Wykest isnt winking next loop
 		
 		ExplosionReset ();																// Disable all explosions from a potential victory sequence
+		FlickerOn ();																	// Make sure Wykest isnt left hidden by a flicker
 		
 		Health_Collider.GetComponent <BoxCollider2D> ().enabled = true;				// Allow Player to attack Wykest
 		GetComponent <BoxCollider2D> ().enabled = true;                                // Re-enable box collider to not kill player in reset

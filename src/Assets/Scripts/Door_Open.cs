@@ -581,6 +581,7 @@ public class Door_Open : MonoBehaviour
         Invoke("BreakReset", 0.15f);//Invokes the BreakReset Function after 0.15 seconds
         ThisRenderer = GetComponent<Renderer>();//Sets ThisRenderer = the Renderer on this GameObject
         ThisRenderer.enabled = true;//Enables this Renderer
+        GetComponent<MeshRenderer>().material.mainTexture = Texture_1;
         Break_Audio.PlayOneShot(Break_Sound);
     }
 

@@ -79,7 +79,10 @@ public class Player_Health : MonoBehaviour
         {
             Can_Pickup = false;
             Collided_Health = false;
-            Current_Health_Meter++;
+            if (Current_Health_Meter < 6)
+            {
+                Current_Health_Meter++;
+            }
             Health_Points = Current_Health_Meter;
             Get_Health_Pickup_Audio.PlayOneShot(Get_Health_Pickup_Sound);
             Invoke("CanPickupReset", 1.0f);

@@ -18,7 +18,7 @@ public class Enemy_Jumper : MonoBehaviour
     // Called every physics step
     void FixedUpdate()
     {
-        GetComponent<Rigidbody2D>().velocity = speed;
+        GetComponent<Rigidbody2D>().velocity = new Vector2(speed.x, GetComponent<Rigidbody2D>().velocity.y);
     }
 
     void Jump()

@@ -935,6 +935,7 @@ public class Boss_Wyker : MonoBehaviour {
 
 		Stare ();
 		ExplosionReset ();
+		FlickerOn ();
 
 		Health_Collider.GetComponent<BoxCollider2D> ().enabled = true;
 		transform.GetComponent<BoxCollider2D> ().enabled = true;

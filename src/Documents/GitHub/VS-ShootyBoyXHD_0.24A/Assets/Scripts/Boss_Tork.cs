@@ -1444,6 +1444,7 @@ public class Boss_Tork : MonoBehaviour
             Speed *= -1;
         }
 
+        FlickerOn();
         gameObject.SetActive(false);
     }
 
@@ -1477,7 +1478,7 @@ public class Boss_Tork : MonoBehaviour
             SpriteFlipLeft();
             ProjectileFlip = false;
 
-            Speed *= -1;
+            Speed_H *= -1;
         }
     }
 
