@@ -61,7 +61,7 @@ public class Boss_Geeker : MonoBehaviour
 
     private void FixedUpdate()
     {        
-        m_Rigidbody2D.velocity = (Speed);
+        m_Rigidbody2D.velocity = Speed;
 
         //When Hit Attack
         if (CanBeAttacked)
@@ -78,9 +78,9 @@ public class Boss_Geeker : MonoBehaviour
         {
             if (!Player.GetComponent<Player_Health>().Is_Dead)
             {
-                var Check1 = Physics2D.OverlapBoxAll(m_PlayerCheck.position, k_HitBoxSize, Angle, m_WhatIsPlayer);
+                var colliders = Physics2D.OverlapBoxAll(m_PlayerCheck.position, k_HitBoxSize, Angle, m_WhatIsPlayer);
 
-                foreach (var c in Check1)
+                foreach (var c in colliders)
                 {
                     if (c.gameObject != gameObject)
                     {

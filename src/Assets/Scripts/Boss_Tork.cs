@@ -16,7 +16,7 @@ public class Boss_Tork : MonoBehaviour
     public bool V_Attack = true;
     public bool H_Attack;
 
-    private GameObject Wykest_Projectile;
+    private GameObject Tork_Projectile;
     private Vector3 ProjectilePosition;
     public float SpawnDepth;
 
@@ -613,29 +613,29 @@ public class Boss_Tork : MonoBehaviour
     {
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().Default_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -643,29 +643,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().A2600_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_A2600_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_A2600_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -673,29 +673,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().CVIS_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_CVIS_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_CVIS_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -703,29 +703,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().GB_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_GB_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_GB_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -733,29 +733,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().GBC_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_GBC_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_GBC_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -763,29 +763,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().GEN_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_GEN_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_GEN_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -793,29 +793,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().GG_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_GG_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_GG_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -823,29 +823,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().LNX_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_LNX_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_LNX_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -853,29 +853,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().MS_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_MS_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_MS_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -883,29 +883,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().NES_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_NES_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_NES_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -913,29 +913,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().SNES_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_SNES_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_SNES_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -943,29 +943,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().TG16_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_TG16_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_TG16_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
@@ -973,29 +973,29 @@ public class Boss_Tork : MonoBehaviour
 
         if (GetComponent<Boss_Tork_Animator_Style_Adjust>().VB_Style_On == true)
         {
-            GameObject Wykest_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_VB_Projectile_Boss_Tork"));
+            GameObject Tork_Projectile = (GameObject)Instantiate(Resources.Load("Prefab_VB_Projectile_Boss_Tork"));
 
             if (ProjectileFlip == true)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = true;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = true;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnRight;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedRight;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }
             else if (ProjectileFlip == false)
             {
-                Wykest_Projectile.GetComponent<SpriteRenderer>().flipX = false;
+                Tork_Projectile.GetComponent<SpriteRenderer>().flipX = false;
 
                 ProjectilePosition = GetComponent<Rigidbody2D>().position + ProjectileSpawnLeft;
                 ProjectilePosition[2] = SpawnDepth;
-                Wykest_Projectile.transform.position = ProjectilePosition;
+                Tork_Projectile.transform.position = ProjectilePosition;
 
-                Wykest_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
+                Tork_Projectile.GetComponent<Rigidbody2D>().velocity = ProjectileSpeedLeft;
 
                 Shoot_Audio.PlayOneShot(Shoot_Sound);
             }

@@ -102,9 +102,9 @@ public class Boss_Wyker : MonoBehaviour {
 
 		if (Can_Check_For_Overlap && !Player.GetComponent<Player_Health>().Is_Dead) {
 
-			var hit = Physics2D.OverlapBoxAll (m_PlayerCheck.position, k_HitBoxSize, Angle, m_WhatIsPlayer);
+			var colliders = Physics2D.OverlapBoxAll (m_PlayerCheck.position, k_HitBoxSize, Angle, m_WhatIsPlayer);
 			
-			foreach (var c in hit) {
+			foreach (var c in colliders) {
 				
 				if (c.gameObject != gameObject){
 					Can_Check_For_Overlap = false;
@@ -244,7 +244,7 @@ public class Boss_Wyker : MonoBehaviour {
 
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 
 				clone.transform.position = ProjectilePosition;
@@ -255,7 +255,7 @@ public class Boss_Wyker : MonoBehaviour {
 
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 
 				clone.transform.position = ProjectilePosition;
@@ -272,7 +272,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -283,7 +283,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -300,7 +300,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -311,7 +311,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -328,7 +328,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -339,7 +339,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -356,7 +356,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -367,7 +367,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -384,7 +384,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -395,7 +395,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -412,7 +412,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -423,7 +423,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -440,7 +440,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -451,7 +451,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -468,7 +468,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -479,7 +479,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -496,7 +496,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -507,7 +507,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -524,7 +524,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -535,7 +535,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -552,7 +552,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -563,7 +563,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -580,7 +580,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = true;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnRight;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;
@@ -591,7 +591,7 @@ public class Boss_Wyker : MonoBehaviour {
 				
 				clone.GetComponent<SpriteRenderer>().flipX = false;
 				
-				ProjectilePosition = (Vector3)(GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft);
+				ProjectilePosition = GetComponent<Rigidbody2D> ().position + ProjectileSpawnLeft;
 				ProjectilePosition [2] = SpawnDepth;
 				
 				clone.transform.position = ProjectilePosition;

@@ -94,9 +94,9 @@ public class Boss_Wykest : MonoBehaviour
 		
 		if (Can_Check_For_Overlap && !Player.GetComponent <Player_Health> ().Is_Dead)										// If this script can check for a Player collider AND Player is not dead ...
 		{
-			Collider2D[] Players = Physics2D.OverlapBoxAll (m_PlayerCheck.position, k_HitBoxSize, Angle, m_WhatIsPlayer);	// Detects if player has touched collision box
+			Collider2D[] colliders = Physics2D.OverlapBoxAll (m_PlayerCheck.position, k_HitBoxSize, Angle, m_WhatIsPlayer);	// Detects if player has touched collision box
 			
-			foreach (Collider2D c in Players)																	// Checks its a collision with the player gameobject
+			foreach (Collider2D c in colliders)																	// Checks its a collision with the player gameobject
 			{
 				if (c.gameObject != gameObject)																	// If player overlapped this object...
 				{

@@ -28,72 +28,72 @@ public class Gem_Spawner : MonoBehaviour {
 			
 			if (Gem1)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_1").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_1").GetComponent<Transform>().position;			
 			}
 
 			if (Gem2)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_2").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_2").GetComponent<Transform>().position;			
 			}			
 
 			if (Gem3)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_3").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_3").GetComponent<Transform>().position;			
 			}
 
 			if (Gem4)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_4").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_4").GetComponent<Transform>().position;			
 			}
 
 			if (Gem5)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_5").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_5").GetComponent<Transform>().position;			
 			}
 
 			if (Gem6)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_6").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_6").GetComponent<Transform>().position;			
 			}
 
 			if (Gem7)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_7").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_7").GetComponent<Transform>().position;			
 			}
 
 			if (Gem8)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_8").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_8").GetComponent<Transform>().position;			
 			}
 
 			if (Gem9)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_9").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_9").GetComponent<Transform>().position;			
 			}
 
 			if (Gem10)
 			{
-				GameObject Game_Object;
-				Game_Object = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
-				Game_Object.transform.position = transform.FindChild("Spawn_Point_10").GetComponent<Transform>().position;			
+				GameObject Gem_Pickup;
+				Gem_Pickup = (GameObject)Instantiate(Resources.Load("Prefab_Pickup_Gem")); 				
+				Gem_Pickup.transform.position = transform.FindChild("Spawn_Point_10").GetComponent<Transform>().position;			
 			}	
 			
 			gameObject.SetActive(false);			
