@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class ScreenStop : MonoBehaviour
 {
-    public ScreenStop()
-    {
-    }
-
     private void Start()
     {
     }

@@ -19,10 +19,6 @@ public class Spikes : MonoBehaviour
 
     private Transform Spike;
 
-    public Spikes()
-    {
-    }
-
     private void Awake()
     {
         Spike = transform.FindChild("Spikes");

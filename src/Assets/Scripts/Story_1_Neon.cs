@@ -7,10 +7,6 @@ public class Story_1_Neon : MonoBehaviour
     public Vector2 speed;
     public Animator m_Anim;
 
-    public Story_1_Neon()
-    {
-    }
-
     private void Awake()
     {
         m_Anim = GetComponent<Animator>();

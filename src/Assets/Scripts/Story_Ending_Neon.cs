@@ -16,10 +16,6 @@ public class Story_Ending_Neon : MonoBehaviour
 	public Vector3 Neon_Start_Location;
 	public Animator m_Anim;
 
-    public Story_Ending_Neon()
-    {
-    }
-
     private void Awake()
     {
         m_Anim = GetComponent<Animator>();

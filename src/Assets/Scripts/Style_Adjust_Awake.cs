@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 
 
-// Assets/Style_Adjust
 public partial class Style_Adjust : MonoBehaviour
 {
 	public bool Default_Style_On = true;
