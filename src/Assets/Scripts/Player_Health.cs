@@ -713,7 +713,7 @@ public class Player_Health : MonoBehaviour
         Gems = 0;
         Previous_Health_Meter = Starting_Health_Meter;
         Current_Health_Meter = Previous_Health_Meter;
-        Health_Points = 2;
+        Health_Points = Starting_Health_Meter;
         Has_1_Shot = false;
         m_Anim.SetBool("Dead", false);
     }
